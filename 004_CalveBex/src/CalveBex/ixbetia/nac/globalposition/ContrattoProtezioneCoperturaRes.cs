@@ -1,0 +1,34 @@
+namespace CalveBex.ixbetia.nac.globalposition {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+    public partial class ContrattoProtezioneCoperturaRes {
+        
+        private ContrattoProtezioneCopertura[] tuttiContrattiProtezioneCoperturaField;
+        
+        private InfoServer infoField;
+        
+        public ContrattoProtezioneCopertura[] tuttiContrattiProtezioneCopertura {
+            get {
+                return this.tuttiContrattiProtezioneCoperturaField;
+            }
+            set {
+                this.tuttiContrattiProtezioneCoperturaField = value;
+            }
+        }
+        
+        public InfoServer info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
+    }
+}

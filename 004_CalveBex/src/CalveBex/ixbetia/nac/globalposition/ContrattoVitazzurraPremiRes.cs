@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+namespace CalveBex.ixbetia.nac.globalposition {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+    public class ContrattoVitazzurraPremiRes {
+        
+        private ContrattoVitazzurraPremi contrattoVitazzurraPremiField;
+        
+        private InfoServer infoField;
+        
+        public ContrattoVitazzurraPremi contrattoVitazzurraPremi {
+            get {
+                return this.contrattoVitazzurraPremiField;
+            }
+            set {
+                this.contrattoVitazzurraPremiField = value;
+            }
+        }
+        
+        public InfoServer info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Xml.Serialization;
+
+namespace CalveBex.ixbetia.nac.globalposition {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+    public class ContrattoVitazzurraPrestazioneRes {
+        
+        private ContrattoVitazzurraPrestazione contrattoVitazzurraPrestazioneField;
+        
+        private InfoServer infoField;
+        
+        public ContrattoVitazzurraPrestazione contrattoVitazzurraPrestazione {
+            get {
+                return this.contrattoVitazzurraPrestazioneField;
+            }
+            set {
+                this.contrattoVitazzurraPrestazioneField = value;
+            }
+        }
+        
+        public InfoServer info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
+    }
+}
