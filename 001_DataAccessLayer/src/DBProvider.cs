@@ -15,5 +15,10 @@ public enum DBProvider
     SqlServerCatalogoProdotti,
     SqlServerWebTemplateReportModeler,
     SqlServerReportArchive,
-    SqlServerConsulenzaUnica
+    SqlServerConsulenzaUnica,
+    Odbc,
+    Dwd,
+    SQLServer = SqlServer,
+    DBProvider1 = SqlServerStampeC6,
+    DBProvider2 = SqlServer
 }

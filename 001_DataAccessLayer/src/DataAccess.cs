@@ -720,6 +720,16 @@ public class DataAccess
             String _connectionString = WebConfigParameter.getConnectionString("SqlServerConnectionReportArchive");
             _databaseObj = new SqlDatabase(_connectionString);
         }
+        else if (_dbprovider == DBProvider.Dwd)
+        {
+            String _connectionString = WebConfigParameter.getConnectionString("DwdConnection");
+            _databaseObj = new SqlDatabase(_connectionString);
+        }
+        else if (_dbprovider == DBProvider.Odbc)
+        {
+            String _connectionString = WebConfigParameter.getConnectionString("OdbcConnection");
+            _databaseObj = new GenericDatabase(_connectionString, System.Data.Odbc.OdbcFactory.Instance);
+        }
         else if (_dbprovider == DBProvider.Oracle)
         {
             String _connectionString = WebConfigParameter.getConnectionString("OracleConnection");
