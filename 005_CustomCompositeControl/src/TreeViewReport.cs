@@ -141,16 +141,16 @@ public class TreeViewReport : TreeView, INamingContainer
 		switch (_item.TipoControllo)
 		{
 			case TipoControllo.MenuRoot:
-				node = new MyTreeNodeRoot(this.ID, _item.Descrizione, nodo, _item.IsDefault, _item.IsMandatory, _item.SezionePersonalizzata, _item.IdSezione, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
+				node = new MyTreeNodeRoot(this.ID, _item.Descrizione, nodo, _item.SezionePersonalizzata, _item.IsMandatory, _item.IsDefault, _item.IdSezione, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
 				break;
 			case TipoControllo.CheckBox:
-				node = new MyTreeNodeCheck(this.ID, _item.Descrizione, _item.NomeControlloGruppo, _item.IsDefault, _item.IsMandatory, _item.SezionePersonalizzata, _item.IdSezione, _item.Image, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
+				node = new MyTreeNodeCheck(this.ID, _item.Descrizione, _item.NomeControlloGruppo, _item.SezionePersonalizzata, _item.IsMandatory, _item.IsDefault, _item.IdSezione, _item.Image, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
 				break;
 			case TipoControllo.Label:
 				node = new MyTreeNodeLabel(this.ID, _item.Descrizione, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
 				break;
 			case TipoControllo.RadioButton:
-				node = new MyTreeNodeRadio(this.ID, _item.Descrizione, _item.NomeControlloGruppo, _item.IsDefault, _item.IsMandatory, _item.SezionePersonalizzata, _item.IdSezione, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
+				node = new MyTreeNodeRadio(this.ID, _item.Descrizione, _item.NomeControlloGruppo, _item.SezionePersonalizzata, _item.IsMandatory, _item.IsDefault, _item.IdSezione, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
 				break;
 		}
 		return node;
