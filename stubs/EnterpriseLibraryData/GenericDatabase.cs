@@ -10,5 +10,12 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             : base(connectionString, dbProviderFactory)
         {
         }
+
+        // ODBC sends parameters by position, so their names are free: they take SqlDatabase's '@'
+        // form, and a caller reads "@RETURN" back under either provider.
+        protected override string BuildParameterName(string name)
+        {
+            return name.StartsWith("@") ? name : "@" + name;
+        }
     }
 }
