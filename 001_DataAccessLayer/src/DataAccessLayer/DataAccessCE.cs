@@ -217,7 +217,7 @@ namespace DataAccessLayer
                     tr.Commit();
                     return result;
                 }
-                catch (DataBaseException ex)
+                catch (Exception ex)
                 {
                     tr.Rollback();
                     throw new DataBaseException(ex, db.ConnectionStringWithoutCredentials, nomeStoredProcedure, paramList);
