@@ -1,6 +1,24 @@
 namespace CalveBex.ixbetia.nac.globalposition {
     public partial class GlobalPosition {
         
+        private getContrattoFPPensioneSaldoCompletedEventHandler cc;
+        
+        private getContrattoSintesiperClienteFASE1CompletedEventHandler cd;
+        
+        private getContrattoUnitLinkedSaldoCompletedEventHandler ce;
+        
+        private getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler cf;
+        
+        private getContrattoGestioneSaldoContenitoreCompletedEventHandler cg;
+        
+        private getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler ch;
+        
+        private getPartiteViaggiantiInvCompletedEventHandler ci;
+        
+        private getPartiteViaggiantiDisInvCompletedEventHandler cj;
+        
+        private getPartiteViaggiantiCompletedEventHandler ck;
+        
         /// <remarks/>
         public event getContrattoFPPensioneSaldoCompletedEventHandler getContrattoFPPensioneSaldoCompleted {
             // Lock-free subscribe. Read the current delegate, build a combined copy, and publish
@@ -300,14 +318,14 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// outcomes travel in the event arguments rather than being thrown.
         /// </summary>
         private void OngetSiaRIDOperationCompleted(object arg) {
-            // When r is null nothing is raised, and the result, including any error, is silently
+            // When getSiaRIDCompleted is null nothing is raised, and the result, including any error, is silently
             // dropped.
-            if ((this.r != null)) {
+            if ((this.getSiaRIDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // Result on the typed arguments when Error is set or Cancelled is true is expected
                 // to throw rather than return data.
-                this.r(this, new getSiaRIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSiaRIDCompleted(this, new getSiaRIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -346,14 +364,14 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         /// <summary>
-        /// Raises the typed completion event only when s is not null. Otherwise the outcome is
+        /// Raises the typed completion event only when getIntestatariCompleted is not null. Otherwise the outcome is
         /// discarded.
         /// </summary>
         private void OngetIntestatariOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.getIntestatariCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and cancellation state are forwarded rather than thrown.
-                this.s(this, new getIntestatariCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIntestatariCompleted(this, new getIntestatariCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,12 +407,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         /// <summary>
-        /// Completion is dispatched through t. With no subscriber the response is ignored.
+        /// Completion is dispatched through getIndirizzoCompleted. With no subscriber the response is ignored.
         /// </summary>
         private void OngetIndirizzoOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.getIndirizzoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new getIndirizzoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIndirizzoCompleted(this, new getIndirizzoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,12 +446,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         /// <summary>
-        /// Forwards the invoke outcome to u when it is set. Errors stay inside the event arguments.
+        /// Forwards the invoke outcome to getContrattoSintesiperClienteCompleted when it is set. Errors stay inside the event arguments.
         /// </summary>
         private void OngetContrattoSintesiperClienteOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.getContrattoSintesiperClienteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new getContrattoSintesiperClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoSintesiperClienteCompleted(this, new getContrattoSintesiperClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,12 +483,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         /// <summary>
-        /// When v is null the completed result is dropped.
+        /// When getContrattoSintesiConTmdCompleted is null the completed result is dropped.
         /// </summary>
         private void OngetContrattoSintesiConTmdOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.getContrattoSintesiConTmdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new getContrattoSintesiConTmdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoSintesiConTmdCompleted(this, new getContrattoSintesiConTmdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,12 +524,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         /// <summary>
-        /// Raises through w only when it is set.
+        /// Raises through getListaContrattiperClienteCompleted only when it is set.
         /// </summary>
         private void OngetListaContrattiperClienteOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.getListaContrattiperClienteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new getListaContrattiperClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListaContrattiperClienteCompleted(this, new getListaContrattiperClienteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -545,12 +563,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         /// <summary>
-        /// The outcome is passed to x, or discarded when x is null.
+        /// The outcome is passed to getContrattoFondoCaratteristicheCompleted, or discarded when getContrattoFondoCaratteristicheCompleted is null.
         /// </summary>
         private void OngetContrattoFondoCaratteristicheOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.getContrattoFondoCaratteristicheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new getContrattoFondoCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFondoCaratteristicheCompleted(this, new getContrattoFondoCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -589,12 +607,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         /// <summary>
-        /// Forwards to y when set, carrying any error or cancellation in the event arguments.
+        /// Forwards to getContrattoFondoSaldoCompleted when set, carrying any error or cancellation in the event arguments.
         /// </summary>
         private void OngetContrattoFondoSaldoOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.getContrattoFondoSaldoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new getContrattoFondoSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFondoSaldoCompleted(this, new getContrattoFondoSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -7,10 +7,6 @@ using System.ComponentModel;
 namespace CalveBex.ixbetia.nac.globalposition
 {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
-     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="GlobalPositionSoap", Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
 
 
     public partial class GlobalPosition : System.Web.Services.Protocols.SoapHttpClientProtocol {

@@ -23,16 +23,16 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoFondoPensioneVersAnnoOperationCompleted(object arg) {
-            // When ay is null, nothing is raised: the results, any error and the cancelled flag of
+            // When getContrattoFondoPensioneVersAnnoCompleted is null, nothing is raised: the results, any error and the cancelled flag of
             // this call are dropped, and no exception reaches the caller.
-            if ((this.ay != null)) {
+            if ((this.getContrattoFondoPensioneVersAnnoCompleted != null)) {
                 // The cast sits inside the null check, so a completion with nothing attached never
                 // touches arg. The base class always passes InvokeCompletedEventArgs here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through untouched, so the completion args are
                 // built even when the call failed or was cancelled. With a failure or
                 // cancellation, invokeArgs.Results must not be trusted for data.
-                this.ay(this, new getContrattoFondoPensioneVersAnnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFondoPensioneVersAnnoCompleted(this, new getContrattoFondoPensioneVersAnnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -85,13 +85,13 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoFondoPensioneMovxCompartoOperationCompleted(object arg) {
-            // When az is null, the completed call's result and any error are dropped without a
+            // When getContrattoFondoPensioneMovxCompartoCompleted is null, the completed call's result and any error are dropped without a
             // trace.
-            if ((this.az != null)) {
+            if ((this.getContrattoFondoPensioneMovxCompartoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A failed or cancelled call still produces completion args. The caller must check
                 // Error and Cancelled before reading the data.
-                this.az(this, new getContrattoFondoPensioneMovxCompartoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFondoPensioneMovxCompartoCompleted(this, new getContrattoFondoPensioneMovxCompartoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,13 +139,13 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoFondoPensioneMovxAnnoOperationCompleted(object arg) {
-            // If ba is null, the completion of this call is discarded, including any error it
+            // If getContrattoFondoPensioneMovxAnnoCompleted is null, the completion of this call is discarded, including any error it
             // carries.
-            if ((this.ba != null)) {
+            if ((this.getContrattoFondoPensioneMovxAnnoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded as received from the base
                 // class. No check is made here on whether the call succeeded.
-                this.ba(this, new getContrattoFondoPensioneMovxAnnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFondoPensioneMovxAnnoCompleted(this, new getContrattoFondoPensioneMovxAnnoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,12 +184,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoPolizzaVivaCaratteristicheOperationCompleted(object arg) {
-            // With bb null, the result and any error of the call are silently dropped.
-            if ((this.bb != null)) {
+            // With getContrattoPolizzaVivaCaratteristicheCompleted null, the result and any error of the call are silently dropped.
+            if ((this.getContrattoPolizzaVivaCaratteristicheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The args are built even for failed or cancelled calls. Check Error and Cancelled
                 // before reading the result.
-                this.bb(this, new getContrattoPolizzaVivaCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPolizzaVivaCaratteristicheCompleted(this, new getContrattoPolizzaVivaCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,12 +230,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetIntestatarioPolizzaVivaOperationCompleted(object arg) {
-            // A null bc means the completion, and any error it carries, is discarded.
-            if ((this.bc != null)) {
+            // A null getIntestatarioPolizzaVivaCompleted means the completion, and any error it carries, is discarded.
+            if ((this.getIntestatarioPolizzaVivaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled come straight from the base class and are not inspected
                 // here.
-                this.bc(this, new getIntestatarioPolizzaVivaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIntestatarioPolizzaVivaCompleted(this, new getIntestatarioPolizzaVivaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,12 +273,12 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoPolizzaVivaPremiOperationCompleted(object arg) {
-            // When bd is null, the completion is dropped without any report.
-            if ((this.bd != null)) {
+            // When getContrattoPolizzaVivaPremiCompleted is null, the completion is dropped without any report.
+            if ((this.getContrattoPolizzaVivaPremiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Failed and cancelled calls also reach this point. Consumers must check Error
                 // first.
-                this.bd(this, new getContrattoPolizzaVivaPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPolizzaVivaPremiCompleted(this, new getContrattoPolizzaVivaPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,11 +321,11 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoPolizzaVivaMovimentoOperationCompleted(object arg) {
-            // If be is null, the outcome of the call, error included, is lost.
-            if ((this.be != null)) {
+            // If getContrattoPolizzaVivaMovimentoCompleted is null, the outcome of the call, error included, is lost.
+            if ((this.getContrattoPolizzaVivaMovimentoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The args carry Error and Cancelled unchanged from the base class.
-                this.be(this, new getContrattoPolizzaVivaMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPolizzaVivaMovimentoCompleted(this, new getContrattoPolizzaVivaMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -362,11 +362,11 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoPolizzaVivaPrestazioneOperationCompleted(object arg) {
-            // With bf null, the completion and any error are discarded.
-            if ((this.bf != null)) {
+            // With getContrattoPolizzaVivaPrestazioneCompleted null, the completion and any error are discarded.
+            if ((this.getContrattoPolizzaVivaPrestazioneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Forwarded without checking Error or Cancelled.
-                this.bf(this, new getContrattoPolizzaVivaPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPolizzaVivaPrestazioneCompleted(this, new getContrattoPolizzaVivaPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,11 +403,11 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoIndexLinkedCaratteristicheOperationCompleted(object arg) {
-            // A null bg drops the completed call and its error.
-            if ((this.bg != null)) {
+            // A null getContrattoIndexLinkedCaratteristicheCompleted drops the completed call and its error.
+            if ((this.getContrattoIndexLinkedCaratteristicheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Consumers must check Error and Cancelled before trusting Results.
-                this.bg(this, new getContrattoIndexLinkedCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoIndexLinkedCaratteristicheCompleted(this, new getContrattoIndexLinkedCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -444,11 +444,11 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetIntestatarioIndexLinkedOperationCompleted(object arg) {
-            // With bh null, nothing reports this call's outcome.
-            if ((this.bh != null)) {
+            // With getIntestatarioIndexLinkedCompleted null, nothing reports this call's outcome.
+            if ((this.getIntestatarioIndexLinkedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Forwarded as received, success or not.
-                this.bh(this, new getIntestatarioIndexLinkedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIntestatarioIndexLinkedCompleted(this, new getIntestatarioIndexLinkedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,11 +485,11 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoIndexLinkedPremiOperationCompleted(object arg) {
-            // A null bi discards the completion and any error.
-            if ((this.bi != null)) {
+            // A null getContrattoIndexLinkedPremiCompleted discards the completion and any error.
+            if ((this.getContrattoIndexLinkedPremiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed on unchecked.
-                this.bi(this, new getContrattoIndexLinkedPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoIndexLinkedPremiCompleted(this, new getContrattoIndexLinkedPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -532,11 +532,11 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetContrattoIndexLinkedMovimentoOperationCompleted(object arg) {
-            // With bj null, the result and any error are dropped.
-            if ((this.bj != null)) {
+            // With getContrattoIndexLinkedMovimentoCompleted null, the result and any error are dropped.
+            if ((this.getContrattoIndexLinkedMovimentoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Forwarded whether or not the call succeeded.
-                this.bj(this, new getContrattoIndexLinkedMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoIndexLinkedMovimentoCompleted(this, new getContrattoIndexLinkedMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -12,9 +12,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// parameter is its own top-level element in this namespace, with no wrapper element named
         /// after the operation, so renaming a parameter renames the element on the wire.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoIndexLinkedPrestazione", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoIndexLinkedPrestazioneRes getContrattoIndexLinkedPrestazione([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoIndexLinkedPrestazione", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoIndexLinkedPrestazioneRes getContrattoIndexLinkedPrestazione([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the parameter order in the signature, because Invoke
             // maps entries to the parameters by position. A SOAP fault from the service surfaces
             // here as a SoapException, and a transport failure as a WebException, both thrown to
@@ -61,13 +61,13 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// dropped.
         /// </summary>
         private void OngetContrattoIndexLinkedPrestazioneOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.getContrattoIndexLinkedPrestazioneCompleted != null)) {
                 // The framework always hands an InvokeCompletedEventArgs to this callback, so the
                 // cast holds here.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied across unchanged. A failure
                 // travels in Error rather than being thrown on this thread.
-                this.bk(this, new getContrattoIndexLinkedPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoIndexLinkedPrestazioneCompleted(this, new getContrattoIndexLinkedPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -75,9 +75,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Same binding rules as above: bare literal parameters, each one an element in the service
         /// namespace.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoPPFCaratteristiche", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoPPFCaratteristicheRes getContrattoPPFCaratteristiche([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoPPFCaratteristiche", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoPPFCaratteristicheRes getContrattoPPFCaratteristiche([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // Parameter order in this array must match the signature. Faults and transport errors
             // are thrown to the caller.
             object[] results = this.Invoke("getContrattoPPFCaratteristiche", new object[] {
@@ -114,10 +114,10 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// notice is raised.
         /// </summary>
         private void OngetContrattoPPFCaratteristicheOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.getContrattoPPFCaratteristicheCompleted != null)) {
                 // The cast holds because InvokeAsync always supplies InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new getContrattoPPFCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPPFCaratteristicheCompleted(this, new getContrattoPPFCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,9 +125,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// The holder lookup uses the same three bare parameters as the other single-contract
         /// lookups.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getIntestatarioPPF", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public IntestatarioPPFRes getIntestatarioPPF([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getIntestatarioPPF", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public IntestatarioPPFRes getIntestatarioPPF([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getIntestatarioPPF", new object[] {
                         chiaveCliente,
@@ -163,18 +163,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// exception on this path.
         /// </summary>
         private void OngetIntestatarioPPFOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.getIntestatarioPPFCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new getIntestatarioPPFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIntestatarioPPFCompleted(this, new getIntestatarioPPFCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Premium lookup, with the same bare literal binding and namespace for each parameter.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoPPFPremi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoPPFPremiRes getContrattoPPFPremi([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoPPFPremi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoPPFPremiRes getContrattoPPFPremi([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoPPFPremi", new object[] {
                         chiaveCliente,
@@ -209,9 +209,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Nothing is raised when the tested field is null.
         /// </summary>
         private void OngetContrattoPPFPremiOperationCompleted(object arg) {
-            if ((this.bn != null)) {
+            if ((this.getContrattoPPFPremiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new getContrattoPPFPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPPFPremiCompleted(this, new getContrattoPPFPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// strings, so this client applies no date parsing or format check and the service sees
         /// exactly what the caller passes.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoPPFMovimento", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoPPFMovimentoRes getContrattoPPFMovimento([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string DataDal, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string DataAl, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoPPFMovimento", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoPPFMovimentoRes getContrattoPPFMovimento([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string DataDal, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string DataAl, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // Both range bounds sit between the contract code and infoClient, and this order must
             // match the signature for the positional mapping to hold. A null bound is sent as an
             // absent element.
@@ -263,18 +263,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Invoked for every outcome. When the tested field is null, the completion is dropped.
         /// </summary>
         private void OngetContrattoPPFMovimentoOperationCompleted(object arg) {
-            if ((this.bo != null)) {
+            if ((this.getContrattoPPFMovimentoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new getContrattoPPFMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPPFMovimentoCompleted(this, new getContrattoPPFMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Benefit lookup, with the same three bare parameters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoPPFPrestazione", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoPPFPrestazioneRes getContrattoPPFPrestazione([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoPPFPrestazione", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoPPFPrestazioneRes getContrattoPPFPrestazione([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoPPFPrestazione", new object[] {
                         chiaveCliente,
@@ -309,18 +309,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Failures and cancellation are delivered in the event args, not thrown.
         /// </summary>
         private void OngetContrattoPPFPrestazioneOperationCompleted(object arg) {
-            if ((this.bp != null)) {
+            if ((this.getContrattoPPFPrestazioneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new getContrattoPPFPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoPPFPrestazioneCompleted(this, new getContrattoPPFPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Features lookup, with the same bare literal binding.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoFCertaCaratteristiche", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoFCertaCaratteristicheRes getContrattoFCertaCaratteristiche([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoFCertaCaratteristiche", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoFCertaCaratteristicheRes getContrattoFCertaCaratteristiche([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoFCertaCaratteristiche", new object[] {
                         chiaveCliente,
@@ -355,18 +355,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Nothing is raised when the tested field is null.
         /// </summary>
         private void OngetContrattoFCertaCaratteristicheOperationCompleted(object arg) {
-            if ((this.bq != null)) {
+            if ((this.getContrattoFCertaCaratteristicheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new getContrattoFCertaCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFCertaCaratteristicheCompleted(this, new getContrattoFCertaCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Holder lookup, with the same three bare parameters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoFCertaIntestatario", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoFCertaIntestatarioRes getContrattoFCertaIntestatario([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoFCertaIntestatario", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoFCertaIntestatarioRes getContrattoFCertaIntestatario([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoFCertaIntestatario", new object[] {
                         chiaveCliente,
@@ -400,18 +400,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Invoked for success, failure and cancellation alike.
         /// </summary>
         private void OngetContrattoFCertaIntestatarioOperationCompleted(object arg) {
-            if ((this.br != null)) {
+            if ((this.getContrattoFCertaIntestatarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new getContrattoFCertaIntestatarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFCertaIntestatarioCompleted(this, new getContrattoFCertaIntestatarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Beneficiary lookup, with the same bare literal binding.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoFCertaBeneficiario", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoFCertaBeneficiarioRes getContrattoFCertaBeneficiario([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoFCertaBeneficiario", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoFCertaBeneficiarioRes getContrattoFCertaBeneficiario([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoFCertaBeneficiario", new object[] {
                         chiaveCliente,
@@ -445,18 +445,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Nothing is raised when the tested field is null.
         /// </summary>
         private void OngetContrattoFCertaBeneficiarioOperationCompleted(object arg) {
-            if ((this.bs != null)) {
+            if ((this.getContrattoFCertaBeneficiarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bs(this, new getContrattoFCertaBeneficiarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFCertaBeneficiarioCompleted(this, new getContrattoFCertaBeneficiarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Benefit lookup, with the same three bare parameters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoFCertaPrestazione", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoFCertaPrestazioneRes getContrattoFCertaPrestazione([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoFCertaPrestazione", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoFCertaPrestazioneRes getContrattoFCertaPrestazione([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoFCertaPrestazione", new object[] {
                         chiaveCliente,
@@ -491,18 +491,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Errors and cancellation are carried in the event args.
         /// </summary>
         private void OngetContrattoFCertaPrestazioneOperationCompleted(object arg) {
-            if ((this.bt != null)) {
+            if ((this.getContrattoFCertaPrestazioneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new getContrattoFCertaPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFCertaPrestazioneCompleted(this, new getContrattoFCertaPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Features lookup, with the same bare literal binding.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoVitazzurraCaratteristiche", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoVitazzurraCaratteristicheRes getContrattoVitazzurraCaratteristiche([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoVitazzurraCaratteristiche", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoVitazzurraCaratteristicheRes getContrattoVitazzurraCaratteristiche([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoVitazzurraCaratteristiche", new object[] {
                         chiaveCliente,
@@ -537,18 +537,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Nothing is raised when the tested field is null.
         /// </summary>
         private void OngetContrattoVitazzurraCaratteristicheOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.getContrattoVitazzurraCaratteristicheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new getContrattoVitazzurraCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoVitazzurraCaratteristicheCompleted(this, new getContrattoVitazzurraCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Holder lookup, with the same three bare parameters.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoVitazzurraIntestatario", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoVitazzurraIntestatarioRes getContrattoVitazzurraIntestatario([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoVitazzurraIntestatario", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoVitazzurraIntestatarioRes getContrattoVitazzurraIntestatario([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature.
             object[] results = this.Invoke("getContrattoVitazzurraIntestatario", new object[] {
                         chiaveCliente,
@@ -582,18 +582,18 @@ namespace CalveBex.ixbetia.nac.globalposition {
         /// Invoked for every outcome, and dropped when the tested field is null.
         /// </summary>
         private void OngetContrattoVitazzurraIntestatarioOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.getContrattoVitazzurraIntestatarioCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new getContrattoVitazzurraIntestatarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoVitazzurraIntestatarioCompleted(this, new getContrattoVitazzurraIntestatarioCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
         /// <summary>
         /// Premium lookup, with the same bare literal binding and parameter namespace.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.example/WSNAC/GlobalPosition/getContrattoVitazzurraPremi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")]
-        public ContrattoVitazzurraPremiRes getContrattoVitazzurraPremi([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.example/WSNAC/GlobalPosition")] InfoClient infoClient) {
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getContrattoVitazzurraPremi", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public ContrattoVitazzurraPremiRes getContrattoVitazzurraPremi([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] string codiceContratto, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
             // The array order must follow the signature. Faults and transport errors are thrown to
             // the caller.
             object[] results = this.Invoke("getContrattoVitazzurraPremi", new object[] {

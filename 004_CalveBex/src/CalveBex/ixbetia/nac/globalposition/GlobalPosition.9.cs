@@ -23,14 +23,14 @@ namespace CalveBex.ixbetia.nac.globalposition {
             // The event is raised only when a handler is attached. With no handler, the response,
             // any Error and the Cancelled flag of this call are dropped without notice, so attach
             // the handler before calling the Async method.
-            if ((this.bw != null)) {
+            if ((this.getContrattoVitazzurraPremiCompleted != null)) {
                 // The SendOrPostCallback argument is typed as object. For callbacks that
                 // InvokeAsync registers, it is always an InvokeCompletedEventArgs, so this cast
                 // depends on the delegate being created only in the Async method above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. On a fault or a
                 // transport failure, Error is set and Results carries no usable reply.
-                this.bw(this, new getContrattoVitazzurraPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoVitazzurraPremiCompleted(this, new getContrattoVitazzurraPremiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,11 +90,11 @@ namespace CalveBex.ixbetia.nac.globalposition {
         private void OngetContrattoVitazzurraMovimentoOperationCompleted(object arg) {
             // The completion is dispatched only when this field is non-null. Otherwise the result
             // and any Error are discarded.
-            if ((this.bx != null)) {
+            if ((this.getContrattoVitazzurraMovimentoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The completion args wrap the raw Results array, whose element 0 is the reply, in
                 // the same position that the synchronous call reads.
-                this.bx(this, new getContrattoVitazzurraMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoVitazzurraMovimentoCompleted(this, new getContrattoVitazzurraMovimentoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoVitazzurraPrestazioneOperationCompleted(object arg) {
             // No handler means no notification. Error and Cancelled are then lost for this call.
-            if ((this.bz != null)) {
+            if ((this.getContrattoVitazzurraPrestazioneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new getContrattoVitazzurraPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoVitazzurraPrestazioneCompleted(this, new getContrattoVitazzurraPrestazioneCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -165,9 +165,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         private void OngetContrattoFGPatrimoniSaldoOperationCompleted(object arg) {
             // The completion is raised only when the field is non-null, and is silently dropped
             // otherwise.
-            if ((this.ca != null)) {
+            if ((this.getContrattoFGPatrimoniSaldoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new getContrattoFGPatrimoniSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFGPatrimoniSaldoCompleted(this, new getContrattoFGPatrimoniSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -201,9 +201,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoFPPensioneCaratteristicheOperationCompleted(object arg) {
             // Nothing is reported when no handler is attached, including any failure of the call.
-            if ((this.cb != null)) {
+            if ((this.getContrattoFPPensioneCaratteristicheCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new getContrattoFPPensioneCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFPPensioneCaratteristicheCompleted(this, new getContrattoFPPensioneCaratteristicheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -480,6 +480,64 @@ namespace CalveBex.ixbetia.nac.globalposition {
             // This overload forwards with a null userState, so completions cannot be told apart
             // when several calls overlap.
             this.getPartiteViaggiantiDisInvAsync(chiaveCliente, infoClient, null);
+        }
+        
+        public void getPartiteViaggiantiDisInvAsync(ChiaveCliente chiaveCliente, InfoClient infoClient, object userState) {
+            if ((this.getPartiteViaggiantiDisInvOperationCompleted == null)) {
+                this.getPartiteViaggiantiDisInvOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPartiteViaggiantiDisInvOperationCompleted);
+            }
+            this.InvokeAsync("getPartiteViaggiantiDisInv", new object[] {
+                        chiaveCliente,
+                        infoClient}, this.getPartiteViaggiantiDisInvOperationCompleted, userState);
+        }
+        
+        private void OngetPartiteViaggiantiDisInvOperationCompleted(object arg) {
+            if ((this.cj != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cj(this, new getPartiteViaggiantiDisInvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://ixbetia.it/WSNAC/GlobalPosition/getPartiteViaggianti", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
+        [return: System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
+        public PartiteViaggiantiRes getPartiteViaggianti([System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] ChiaveCliente chiaveCliente, [System.Xml.Serialization.XmlElementAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")] InfoClient infoClient) {
+            object[] results = this.Invoke("getPartiteViaggianti", new object[] {
+                        chiaveCliente,
+                        infoClient});
+            return ((PartiteViaggiantiRes)(results[0]));
+        }
+        
+        public void getPartiteViaggiantiAsync(ChiaveCliente chiaveCliente, InfoClient infoClient) {
+            this.getPartiteViaggiantiAsync(chiaveCliente, infoClient, null);
+        }
+        
+        public void getPartiteViaggiantiAsync(ChiaveCliente chiaveCliente, InfoClient infoClient, object userState) {
+            if ((this.getPartiteViaggiantiOperationCompleted == null)) {
+                this.getPartiteViaggiantiOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetPartiteViaggiantiOperationCompleted);
+            }
+            this.InvokeAsync("getPartiteViaggianti", new object[] {
+                        chiaveCliente,
+                        infoClient}, this.getPartiteViaggiantiOperationCompleted, userState);
+        }
+        
+        private void OngetPartiteViaggiantiOperationCompleted(object arg) {
+            if ((this.ck != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ck(this, new getPartiteViaggiantiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }
