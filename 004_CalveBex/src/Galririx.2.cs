@@ -6,14 +6,14 @@ using System.Xml.XPath;
 
 using CalveBex.ixbetia.nac.globalposition;
 using CalveBex.ixbetia.nac.posizionecliente;
-using GalririxScegliFido;
-using GalririxTLCMessage;
 
 using CalveBex;
 
 /// <summary>
 /// Classe per creare i messaggi per galririx
 /// </summary>
+namespace CalveBex
+{
 public partial class Galririx
 {
     #region 70 Calcolo Indici VaR
@@ -760,4 +760,5 @@ public partial class Galririx
         }
     }
     #endregion
+}
 }

@@ -13,20 +13,16 @@ using System.Text;
 using CookComputing.XmlRpc;
 using System.IO;
 using System.Net;
-using DataAccessLayer.Universo;
+using CG2.DataAccess.Galririx;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Collections.Generic;
 using CalveBex.ixbetia.nac.globalposition;
 
+namespace CalveBex
+{
 public partial class Galririx
 {
-    private static String codiceAgente;
-    private static String codiceRete;
-    private static String codiceFiscale;
-    private static String codiceApplicazione;
-    private static int versioneDBSimpb;
-    private static int chiaveclientepb;
 
     /// <summary>
     /// Builds the model-portfolio request for the need area, sends it to the risk engine, and then
@@ -727,4 +723,5 @@ public partial class Galririx
         }
         return messaggio;
     }
+}
 }

@@ -15,6 +15,8 @@ using CookComputing.XmlRpc;
 
 using System.Net.Security;
 
+namespace CalveBex
+{
 public partial class Galririx
 {
     /// <summary>
@@ -835,4 +837,5 @@ public partial class Galririx
         return richiesta;
     } 
 
+}
 }

@@ -3,6 +3,8 @@ using System.Data;
 using System.Configuration;
 using System.Collections.Generic;
 
+namespace CalveBex
+{
 public partial class Galririx
 {
     #region Metodi private
@@ -920,4 +922,5 @@ public partial class Galririx
 	#endregion
 
    
+}
 }

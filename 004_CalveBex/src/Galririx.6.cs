@@ -6,13 +6,12 @@ using System.Data;
 using CookComputing.XmlRpc;
 using System.Security.Cryptography.X509Certificates;
 using DataAccessLayer;
-using CalveBex.ixbetia.nac.gestionecliente;
-using CalveBex.ixbetia.nac.accessi;
-using CalveBex.ixbetia.nac.posizioneclients021;
 using CalveBex.ixbetia.nac.posizionecliente;
 using CalveBex.ixbetia.nac.globalposition;
 using System.Security.Principal;
 
+namespace CalveBex
+{
 public partial class Galririx
 {
     /// <summary>
@@ -677,4 +676,5 @@ public class DataViewSezione21 : DataView
         get { return _descrizione; }
         set { _descrizione = value; }
     }
+}
 }

@@ -8,7 +8,9 @@ using DataAccessLayer;
 using System.Linq;
 using CalveBex.ixbetia.nac.globalposition;
 
-public class Galririx
+namespace CalveBex
+{
+public partial class Galririx
 {
 
     /// <summary>
@@ -720,4 +722,5 @@ public class Galririx
     private static int versioneDBSimpb;
     private static int chiaveclientepb;
     private static int? chiavenucleo;
+}
 }

@@ -1,5 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
+using CalveBex;
 
 /// <remarks/>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
@@ -127,12 +128,15 @@ public class headerMessaggioType
 }
 
 //PATTERN COMPOSITE
+namespace CalveBex
+{
 public abstract class ElementoComposito
 {
 
     public abstract void Add(ElementoComposito child);
     public abstract void Remove(ElementoComposito child);
     public abstract void AddChildToAggregate();
+}
 }
 
 /// <remarks/>

@@ -4,12 +4,10 @@ using System.Data;
 using System.Configuration;
 using System.Text;
 using CookComputing.XmlRpc;
-using NP = CalveBex.ixbetia.newgalririx.netprocess.businesslogic;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using AD.ApplicationBlocks.Data;
 using System.Web;
 
 
@@ -17,13 +15,6 @@ namespace CalveBex
 {
 public partial class Galririx
 {
-    private static string codiceAgente;
-    private static string codiceRete;
-    private static string codiceFiscale;
-    private static string codiceApplicazione;
-    private static int versioneDBSimpb;
-    private static int chiaveclientepb;
-    private static int? chiavenucleo;
     private static Dictionary<string, List<AssetClass>> DettaglioAsset;
 
     /// <summary>
@@ -55,13 +46,13 @@ public partial class Galririx
     /// <summary>
     /// Effettua la deserializzazione della stringa di input in un oggetto della classe messaggio
     /// </summary>
-    private static NP.businesslogic.messaggio.messaggioType DeserializeMessage(string msgString)
+    private static messaggioType DeserializeMessage(string msgString)
     {
         
 
         // The reply is parsed from the 1252 bytes of the string, so the XML declaration in the
         // reply must agree with that code page.
-        XmlSerializer xSer = new XmlSerializer(typeof(NP.businesslogic.messaggio.messaggioType));
+        XmlSerializer xSer = new XmlSerializer(typeof(messaggioType));
 
         MemoryStream memoryStream = new MemoryStream(StringToUTF8ByteArray(msgString));
         XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream,
@@ -73,18 +64,18 @@ public partial class Galririx
         readerSettings.DtdProcessing = DtdProcessing.Ignore;
         readerSettings.XmlResolver = null;
 
-        return (NP.businesslogic.messaggio.messaggioType)xSer.Deserialize(XmlReader.Create(memoryStream, readerSettings));
+        return (messaggioType)xSer.Deserialize(XmlReader.Create(memoryStream, readerSettings));
 
     }
 
     /// <summary>
     /// Effettua la serializzazione di un oggetto dato in input in una stringa
     /// </summary>
-    public static string SerializeMessage(NP.businesslogic.messaggio.messaggioType pObject)
+    public static string SerializeMessage(messaggioType pObject)
     {
         string XmlizedString = null;
         MemoryStream memoryStream = new MemoryStream();
-        XmlSerializer xs = new XmlSerializer(typeof(NP.businesslogic.messaggio.messaggioType));
+        XmlSerializer xs = new XmlSerializer(typeof(messaggioType));
         // The writer declares windows-1252 in the XML header; the XML-RPC client below sends with
         // the same encoding, so the two must change together.
         XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream,
@@ -103,15 +94,15 @@ public partial class Galririx
     /// <summary>
     /// Metodo pledisposto alla creazione del messaggio di richiesta
     /// </summary>
-    public static NP.businesslogic.messaggio.messaggioType CreaRichiesta(params object[] list)
+    public static messaggioType CreaRichiesta(params object[] list)
     {
         // Stays null until a reply has been parsed; any failure leaves through the catch, never
         // through this null.
-        NP.businesslogic.messaggio.messaggioType messaggioRisposta = null;
+        messaggioType messaggioRisposta = null;
 
         try
         {
-            NP.businesslogic.messaggio.messaggioType oMessaggio = new NP.businesslogic.messaggio.messaggioType();
+            messaggioType oMessaggio = new messaggioType();
             DataTable dtArea = new DataTable();
             // The static asset table is rebuilt on every request, so each request starts from a
             // fresh table.
@@ -238,27 +229,27 @@ public partial class Galririx
     /// <summary>
     /// Richiesta creata ad hoc per il test ufficiale
     /// </summary>
-    private static NP.businesslogic.messaggio.messaggioType CreaRichiestaVaRPortafoglio(DataTable dtRichiesta)
+    private static messaggioType CreaRichiestaVaRPortafoglio(DataTable dtRichiesta)
     {
         DataTable dtArea;
-        NP.businesslogic.messaggio.messaggioType oMessaggio = new NP.businesslogic.messaggio.messaggioType();
+        messaggioType oMessaggio = new messaggioType();
 
         try
         {
-            oMessaggio = new NP.businesslogic.messaggio.messaggioType();
-            NP.businesslogic.messaggio.headerMessaggioType oHeaderMessaggioType = new NP.businesslogic.messaggio.headerMessaggioType();
-            NP.businesslogic.messaggio.bodyMessaggioType oBodyMessaggioType = new NP.businesslogic.messaggio.bodyMessaggioType();
-            NP.businesslogic.messaggio.richiestaType oRichiestaType = new NP.businesslogic.messaggio.richiestaType();
+            oMessaggio = new messaggioType();
+            headerMessaggioType oHeaderMessaggioType = new headerMessaggioType();
+            bodyMessaggioType oBodyMessaggioType = new bodyMessaggioType();
+            richiestaType oRichiestaType = new richiestaType();
             oBodyMessaggioType.Item = oRichiestaType;
             oMessaggio.headerMessaggio = oHeaderMessaggioType;
             oMessaggio.bodyMessaggio = oBodyMessaggioType;
-            NP.businesslogic.messaggio.richiestaVaRPortafoglioType oRichiestaVaRPortafoglioType = new NP.businesslogic.messaggio.richiestaVaRPortafoglioType();
+            richiestaVaRPortafoglioType oRichiestaVaRPortafoglioType = new richiestaVaRPortafoglioType();
             oRichiestaType.Item = oRichiestaVaRPortafoglioType;
 
 
-            NP.businesslogic.messaggio.ptfType oPtfType;
-            NP.businesslogic.messaggio.saldoType oSaldoType;
-            NP.businesslogic.messaggio.ProdottiKeyType oProdottiKeyType;
+            ptfType oPtfType;
+            saldoType oSaldoType;
+            ProdottiKeyType oProdottiKeyType;
             // One row per distinct value of the configured column; the loop below reads
             // key["NEEDAREA"], so that setting must name the NEEDAREA column or the loop throws.
             dtArea = dtRichiesta.DefaultView.ToTable(true, new string[] { ConfigurationManager.AppSettings["DISTINCTCOLUMN"].ToString() });
@@ -309,7 +300,7 @@ public partial class Galririx
             // per area. For example, 3 areas and 40 rows make 120 comparisons.
             foreach (DataRow key in dtArea.Rows)
             {
-                oPtfType = new NP.businesslogic.messaggio.ptfType();
+                oPtfType = new ptfType();
                 oPtfType.descrizione = key["NEEDAREA"].ToString();
                 foreach (DataRow dr in dtRichiesta.Rows)
                 {
@@ -337,14 +328,14 @@ public partial class Galririx
                             oInfoClient.versioneDatabaseSIMPB = versioneDBSimpb;
                             string numeroContratto = dr["CONTRATTO"].ToString().Trim();
 
-                            ixbetia.nac.globalposition.GlobalPositionWS wsUL = new ixbetia.nac.globalposition.GlobalPositionWS();
+                            GlobalPositionWS wsUL = new GlobalPositionWS();
                             // Each returned row becomes one balance; an empty table adds nothing
                             // for this contract.
                             DataTable oDataTable = wsUL.GetContrattoUnitLinkedSaldo(oChiaveClinete, numeroContratto, oInfoClient, chiaveclientepb);
 
                             foreach (DataRow row in oDataTable.Rows)
                             {
-                                oSaldoType = new NP.businesslogic.messaggio.saldoType();
+                                oSaldoType = new saldoType();
                                 // Both the value and the countervalue take CONTROVALORE; when it
                                 // is null both stay at the default 0.
                                 if (row["CONTROVALORE"] != DBNull.Value)
@@ -355,7 +346,7 @@ public partial class Galririx
                                 // countervalue is sent in that case.
                                 oSaldoType.valoreCtvSpecified = true;
 
-                                oProdottiKeyType = new NP.businesslogic.messaggio.ProdottiKeyType();
+                                oProdottiKeyType = new ProdottiKeyType();
 
                                 // The same ISINFITTIZIO value fills both the suitability code and
                                 // the subproduct code.
@@ -375,7 +366,7 @@ public partial class Galririx
                         }
                         else
                         {
-                            oSaldoType = new NP.businesslogic.messaggio.saldoType();
+                            oSaldoType = new saldoType();
 
                             // A null VALORE leaves the value at 0, while the countervalue is still
                             // flagged as specified.
@@ -385,7 +376,7 @@ public partial class Galririx
                                 oSaldoType.valoreCtv = Convert.ToDouble(dr["CONTROVALORE"].ToString());
                             oSaldoType.valoreCtvSpecified = true;
 
-                            oProdottiKeyType = new NP.businesslogic.messaggio.ProdottiKeyType();
+                            oProdottiKeyType = new ProdottiKeyType();
 
                             // The second product type is keyed only by ISIN_ASU2 in both codes;
                             // other products use the four code columns, with null becoming an
@@ -448,26 +439,26 @@ public partial class Galririx
     /// Builds the same per-area balances as the base request, but nests every area under one total
     /// portfolio and prefers summary values when present.
     /// </summary>
-    private static NP.businesslogic.messaggio.messaggioType CreaRichiestaVaRPortafoglioSezione56(DataTable dtRichiesta, DataTable dtContrattiSintesiPerCliente)
+    private static messaggioType CreaRichiestaVaRPortafoglioSezione56(DataTable dtRichiesta, DataTable dtContrattiSintesiPerCliente)
     {
         DataTable dtArea;
-        NP.businesslogic.messaggio.messaggioType oMessaggio = new NP.businesslogic.messaggio.messaggioType();
+        messaggioType oMessaggio = new messaggioType();
 
         try
         {
-            oMessaggio = new NP.businesslogic.messaggio.messaggioType();
-            NP.businesslogic.messaggio.headerMessaggioType oHeaderMessaggioType = new NP.businesslogic.messaggio.headerMessaggioType();
-            NP.businesslogic.messaggio.bodyMessaggioType oBodyMessaggioType = new NP.businesslogic.messaggio.bodyMessaggioType();
-            NP.businesslogic.messaggio.richiestaType oRichiestaType = new NP.businesslogic.messaggio.richiestaType();
+            oMessaggio = new messaggioType();
+            headerMessaggioType oHeaderMessaggioType = new headerMessaggioType();
+            bodyMessaggioType oBodyMessaggioType = new bodyMessaggioType();
+            richiestaType oRichiestaType = new richiestaType();
             oBodyMessaggioType.Item = oRichiestaType;
             oMessaggio.headerMessaggio = oHeaderMessaggioType;
             oMessaggio.bodyMessaggio = oBodyMessaggioType;
-            NP.businesslogic.messaggio.richiestaVaRPortafoglioType oRichiestaVaRPortafoglioType = new NP.businesslogic.messaggio.richiestaVaRPortafoglioType();
+            richiestaVaRPortafoglioType oRichiestaVaRPortafoglioType = new richiestaVaRPortafoglioType();
             oRichiestaType.Item = oRichiestaVaRPortafoglioType;
 
-            NP.businesslogic.messaggio.ptfType oPtfType;
-            NP.businesslogic.messaggio.saldoType oSaldoType;
-            NP.businesslogic.messaggio.ProdottiKeyType oProdottiKeyType;
+            ptfType oPtfType;
+            saldoType oSaldoType;
+            ProdottiKeyType oProdottiKeyType;
             Aggregato oAggregato;
             // The distinct column must again be NEEDAREA, since the loop reads key["NEEDAREA"].
             dtArea = dtRichiesta.DefaultView.ToTable(true, new string[] { ConfigurationManager.AppSettings["DISTINCTCOLUMN"].ToString() });
@@ -512,7 +503,7 @@ public partial class Galririx
 
             // Only this total portfolio is added to the request; the need areas reach the engine
             // only as aggregates inside it.
-            NP.businesslogic.messaggio.ptfType oPtfTypeTotale = new NP.businesslogic.messaggio.ptfType();
+            ptfType oPtfTypeTotale = new ptfType();
             oPtfTypeTotale.descrizione = "TOTALEPATRIMONIOBF";
                 // Must run before the loop, which reads TIPOPRODOTTOSINTESI and VALORESINTESI from
                 // every row.
@@ -523,7 +514,7 @@ public partial class Galririx
             foreach (DataRow key in dtArea.Rows)
             {
                 oAggregato = new Aggregato();
-                oPtfType = new NP.businesslogic.messaggio.ptfType();
+                oPtfType = new ptfType();
                 oPtfType.descrizione = key["NEEDAREA"].ToString();
                 foreach (DataRow dr in dtRichiesta.Rows)
                 {
@@ -555,12 +546,12 @@ public partial class Galririx
                             oInfoClient.versioneDatabaseSIMPB = versioneDBSimpb;
                             string numeroContratto = dr["CONTRATTO"].ToString().Trim();
 
-                            ixbetia.nac.globalposition.GlobalPositionWS wsUL = new ixbetia.nac.globalposition.GlobalPositionWS();
+                            GlobalPositionWS wsUL = new GlobalPositionWS();
                             DataTable oDataTable = wsUL.GetContrattoUnitLinkedSaldo(oChiaveClinete, numeroContratto, oInfoClient, chiaveclientepb);
 
                             foreach (DataRow row in oDataTable.Rows)
                             {
-                                oSaldoType = new NP.businesslogic.messaggio.saldoType();
+                                oSaldoType = new saldoType();
                                 if (row["CONTROVALORE"] != DBNull.Value)
                                 {
                                     // Unit-linked balances use CONTROVALORE for both fields, as in
@@ -570,7 +561,7 @@ public partial class Galririx
                                 }
                                 oSaldoType.valoreCtvSpecified = true;
 
-                                oProdottiKeyType = new NP.businesslogic.messaggio.ProdottiKeyType();
+                                oProdottiKeyType = new ProdottiKeyType();
 
                                 if (row["ISINFITTIZIO"] != DBNull.Value)
                                     oProdottiKeyType.codiceAdeguatezza = row["ISINFITTIZIO"].ToString();
@@ -588,7 +579,7 @@ public partial class Galririx
                         }
                         else
                         {
-                            oSaldoType = new NP.businesslogic.messaggio.saldoType();
+                            oSaldoType = new saldoType();
 
                             /* si prende il valore della sintesi se presente, altrimenti il controvalore */
 
@@ -601,7 +592,7 @@ public partial class Galririx
                                 oSaldoType.valoreCtv = Convert.ToDouble(dr["CONTROVALORE"].ToString());
                             oSaldoType.valoreCtvSpecified = true;
 
-                            oProdottiKeyType = new NP.businesslogic.messaggio.ProdottiKeyType();
+                            oProdottiKeyType = new ProdottiKeyType();
 
                             // Same key rules as the base request: the second product type uses
                             // ISIN_ASU2, the others use the four code columns.

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CalveBex.ixbetia.nac.gestionecliente;
-using CalveBex.ixbetia.nac.accessi;
-using CalveBex.ixbetia.nac.posizioneclients021;
 using System.Security.Principal;
 using System.Security.Cryptography.X509Certificates;
 using System.Data;
