@@ -17,6 +17,7 @@ static class Program
         try
         {
             Posizioni(chiaveClientePB);
+            Rischio.Run();
         }
         catch (Exception ex)
         {

@@ -15,16 +15,24 @@ static class Rischio
         // The web host keeps the issuer classes in its cache, read by the ...Emit calls.
         HttpRuntime.Cache.Insert("RiskClassEmit", DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SQLServer, "REP_CLASSIRISCHIOCREDITOPEREMITTENTI", null));
 
+        // The client's positions (client 1001 of REP_CLIENTE: its unit-linked contract's balances come
+        // from the GlobalPosition service) and the contract summary the service gives for them.
         DataTable posizioni = Tabella("NEEDAREA,TIPOPRODOTTO,CONTRATTO,CHIAVEPOSIZIONE,NOME_PROGETTO,CODICEADEGUATEZZA,CODICEINTERNO,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO",
             "VALORE,CONTROVALORE");
+        posizioni.ExtendedProperties["CHIAVECLIENTEPB"] = "1001";
         posizioni.Rows.Add("INV", "FI", "100200", "1", "Casa al mare", "", "FA", "IT0003128367", "", "", 10000, 10250);
-        posizioni.Rows.Add("INV", "GE", "100201", "2", "", "", "GE", "FR0010315770", "", "", 5000, 5000);
+        posizioni.Rows.Add("INV", "GE", "100201", "2", "Casa al mare", "", "GE", "FR0010315770", "", "", 5000, 5000);
         posizioni.Rows.Add("RIS", "FI", "100202", "3", "", "", "FA", "LU0119620416", "", "", 8000, 7800);
-        posizioni.Rows.Add("RIS", "CC", "100203", "4", "", "", "CC", "ZZ0000000001", "", "", 20000, 20000);
+        posizioni.Rows.Add("RIS", "ASUL", "200001", "4", "", "", "ULMX", "", "", "", 18000, 18450.3);
         posizioni.Rows.Add("LIQ", "CC", "100204", "5", "", "", "CC", "ZZ0000000002", "", "", 5000, 5000);
-        Stampa("S56", Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", posizioni, null));
-        Stampa("S21", Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S21", posizioni.Copy(), null));
+        DataTable sintesi = Tabella("codiceContratto,TIPOPRODOTTO,codiceInterno,codicesottoProdotto,ISIN,DataDiSottoscrizione",
+            "VALORE,CTV,RendimentoDaInizioAnno,RendimentoDaSottoscrizione");
+        sintesi.Rows.Add("100200", "FI", "FA", "", "IT0003128367", "15/01/2024", 10300, 10300, 2.1, 3.0);
+        sintesi.Rows.Add("100202", "FI", "FA", "", "LU0119620416", "03/06/2023", 7900, 7900, 1.2, 1.3);
+        Stampa("S56", Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", posizioni.Copy(), sintesi));
+        Stampa("S21", Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S21", posizioni.Copy(), sintesi));
 
+        // A proposal: positions kept (their value from the summary), a new one, and their projects.
         DataTable proposta = Tabella("needarea,nome_progetto,ID,TIPOPRODOTTO,CONTRATTO,CODICEADEGUATEZZA,CODICEINTERNO,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO",
             "controvalore_proposta,controvalore_attuale,rapporto,investi_nominale,disinvesti_nominale,investi,disinvesti,apporti_o_disinvestimenti");
         proposta.Columns.Add("isanewposition", typeof(bool));
@@ -32,12 +40,12 @@ static class Rischio
         proposta.Rows.Add("INV", "Casa al mare", "P1", "FI", "100200", "", "FA", "IT0003128367", "", "", 12000, 10250, 1, 0, 0, 0, 0, 0, false, false);
         proposta.Rows.Add("INV", "Casa al mare", "P2", "FI", "", "", "FA", "IE00B4L5Y983", "", "", 3000, 0, 1, 3000, 0, 3000, 0, 0, true, false);
         proposta.Rows.Add("RIS", "", "P3", "FI", "100202", "", "FA", "LU0119620416", "", "", 7800, 7800, 1, 0, 0, 0, 0, 0, false, false);
-        Stampa("S70", Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S70", proposta, null));
+        Stampa("S70", Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S70", proposta, sintesi));
 
         DataTable modello = Tabella("", "NEEDAREA,ORIZZONTE_TEMPORALE,PROFILO_RISCHIO");
         foreach (DataColumn c in modello.Columns) c.DataType = typeof(int);
-        modello.Rows.Add(3, 10, 4);
-        Stampa("Portafoglio modello (INV, 10 anni, profilo 4)", Galririx.CreaRichiesta("RICHIESTAPORTAFOGLIOMODELLO", null, null, modello.Rows[0]));
+        modello.Rows.Add(3, 5, 3);
+        Stampa("Portafoglio modello (INV, 5 anni, profilo 3)", Galririx.CreaRichiesta("RICHIESTAPORTAFOGLIOMODELLO", null, null, modello.Rows[0]));
 
         Stampa("Mercati finanziari (benchmark)", Galririx.CreaRichiesta("RICHIESTAVARMERCATI"));
 

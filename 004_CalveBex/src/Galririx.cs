@@ -327,10 +327,13 @@ public partial class Galririx
         // Current-account holdings under 10,000 are dropped before any grouping. For example, CC
         // at 9,999.99 is excluded and CC at 10,000 is kept. A need area left with no rows gets no
         // node.
+        PropertyCollection proprieta = dtRichiesta.ExtendedProperties;
         dtRichiesta = new DataView(dtRichiesta)
         {
             RowFilter = " not (Tipoprodotto = 'CC' and controvalore < 10000) "
         }.ToTable();
+        // ToTable leaves out the client's extended properties, read below: carry them over.
+        foreach (object chiave in proprieta.Keys) dtRichiesta.ExtendedProperties[chiave] = proprieta[chiave];
 
         #endregion
 
