@@ -8,6 +8,7 @@ using System.IO;
 using System.Net;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using System.Runtime.Serialization;
 using System.Security;
 using System.Text;
 using System.Xml;
@@ -22,12 +23,26 @@ namespace CookComputing.XmlRpc
         }
     }
 
+    [Serializable]
     public class XmlRpcFaultException : Exception
     {
         public XmlRpcFaultException(int faultCode, string faultString) : base(faultString)
         {
             FaultCode = faultCode;
             FaultString = faultString;
+        }
+
+        protected XmlRpcFaultException(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            FaultCode = info.GetInt32("FaultCode");
+            FaultString = info.GetString("FaultString");
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("FaultCode", FaultCode);
+            info.AddValue("FaultString", FaultString);
         }
 
         public int FaultCode { get; private set; }
