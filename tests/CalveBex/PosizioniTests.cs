@@ -89,6 +89,25 @@ namespace BackEnd.Tests.CalveBex
         }
 
         [Fact]
+        public void WithASessionResultsAreCachedPerClientCall()
+        {
+            System.Web.HttpContext contesto = new System.Web.HttpContext(new System.Web.HttpRequest("", "http://127.0.0.1/", ""), new System.Web.HttpResponse(new System.IO.StringWriter()));
+            System.Web.SessionState.SessionStateUtility.AddHttpSessionStateToContext(contesto, new System.Web.SessionState.HttpSessionStateContainer("test",
+                new System.Web.SessionState.SessionStateItemCollection(), null, 20, true, System.Web.HttpCookieMode.UseCookies, System.Web.SessionState.SessionStateMode.InProc, false));
+            System.Web.HttpContext.Current = contesto;
+            try
+            {
+                DataTable prima = new GlobalPositionWS().GetPartiteViaggiantiInv(new gp.ChiaveCliente(), Info, 1001);
+                Assert.Same(prima, new GlobalPositionWS().GetPartiteViaggiantiInv(new gp.ChiaveCliente(), Info, 1001));
+                Assert.Same(prima, contesto.Session["GlobalPositionWS_GetPartiteViaggiantiInv"]);
+            }
+            finally
+            {
+                System.Web.HttpContext.Current = null;
+            }
+        }
+
+        [Fact]
         public void HoldersInPositionOrder()
         {
             List<string> intestatari = Galririx.GetIntestatari(new gp.ChiaveCliente(), "100001", Info, 1001);
