@@ -38,7 +38,7 @@ namespace SmartFTPThread
                 pathBackupFileHost += "\\";
             pathBackupFileHost += nomeFileBackupHost;
 
-            SqlDataReader righeHost = (SqlDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, "[C6Mart].[GESTIONE_SELECT_HOST_GIORNALIERO]", null);
+            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, "[C6Mart].[GESTIONE_SELECT_HOST_GIORNALIERO]", null);
 
             if (righeHost.HasRows)
             {
@@ -417,7 +417,7 @@ namespace SmartFTPThread
             DateTime today = DateTime.Now;
             string nomeFile = ConfigurationManager.AppSettings["PrefissoFile"] + "_" + today.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "_01." + ConfigurationManager.AppSettings["EstensioneFile"];
 
-            SqlDataReader righe = (SqlDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_FTP_INVIATI"], null);
+            DbDataReader righe = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_FTP_INVIATI"], null);
             // With no rows, no index file is written and the zip holds only PDFs.
             if (righe.HasRows)
             {
@@ -450,7 +450,7 @@ namespace SmartFTPThread
                 pathBackupFileHost += "\\";
             pathBackupFileHost += nomeFileBackupHost;
 
-            SqlDataReader righeHost = (SqlDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_HOST"], null);
+            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_HOST"], null);
 
             // No rows means no upload and no backup file for this run.
             if (righeHost.HasRows)

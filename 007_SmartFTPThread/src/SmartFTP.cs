@@ -53,6 +53,11 @@ namespace SmartFTPThread
             this.ambiente = ambiente;
             this.cawTo_bin = cawTo_Bin;
             this.cawToErrore = argomentiCawToErrore;
+            // The pool waits for StartAndWait; each of its items copies one slice of reports.
+            smartThreadPool = new SmartThreadPool(maxActiveThreads, true);
+            IWorkItemsGroup gruppo = smartThreadPool.CreateWorkItemsGroup(maxActiveThreads);
+            for (int t = 0; t < totalThreads; t++)
+                gruppo.QueueWorkItem(LocalCopy, reports.GetRange(t * recordsPerThread, Math.Min(recordsPerThread, reports.Count - t * recordsPerThread)), null);
         }
 
         /// <summary>
@@ -266,8 +271,6 @@ namespace SmartFTPThread
        
         public void StartAndWait()
         {
-            // smartThreadPool is never assigned in this class, so this call depends on the field
-            // being set before StartAndWait runs.
             smartThreadPool.Start();
             smartThreadPool.WaitForIdle();
             smartThreadPool.Shutdown();
