@@ -625,9 +625,9 @@ namespace SmartFTPThread
                         String sAppoLer = sMetPer[1].Replace(szLinea, "@");
                         String[] sFileLin = sAppoLer.Split('@');
                         szRet += "      percorsoFile: " + sFileLin[0] + "#/n#";
-                        // Assumes ":line " is present once a path exists; otherwise sFileLin has
-                        // one element and this index throws.
-                        szRet += "      linea: " + sFileLin[1] + "#/n#";
+                        // Mono writes "file:N" with no ":line ": then the whole location stands as
+                        // the line.
+                        szRet += "      linea: " + sFileLin[sFileLin.Length - 1] + "#/n#";
                         szRet += "#/n#";
                     }
                     else

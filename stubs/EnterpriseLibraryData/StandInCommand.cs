@@ -1,8 +1,9 @@
 // Part of the Enterprise Library Data stand-in: the command its Database hands out. It keeps any
 // DbParameter (System.Data.OracleClient ref cursors included) and, when run, builds the provider's
 // own command: SQL Server names [a].[b] become `a`.`b`, return values read 0 (a MariaDB procedure
-// has no return code), ref cursors are left to the procedure's result sets, and over ODBC a
-// procedure is sent as {call name(?,...)}.
+// has no return code), ref cursors are left to the procedure's result sets, procedure parameters
+// left out are sent as NULL (their SQL Server default), and over ODBC a procedure is sent as
+// {call name(?,...)}.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -98,12 +99,42 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
                     sent.Add(new KeyValuePair<DbParameter, DbParameter>(parameter, copy));
                 }
             }
+            if (CommandType == CommandType.StoredProcedure && !(database.Factory is System.Data.Odbc.OdbcFactory))
+                AddLeftOut(command);
             if (CommandType == CommandType.StoredProcedure && database.Factory is System.Data.Odbc.OdbcFactory)
             {
                 command.CommandType = CommandType.Text;
                 command.CommandText = "{call " + command.CommandText + "(" + String.Join(",", sent.Select(p => "?")) + ")}";
             }
             return command;
+        }
+
+        // A SQL Server procedure parameter that has a default may be left out of the call; a MariaDB
+        // one may not, so each one left out is sent as NULL.
+        private static void AddLeftOut(DbCommand command)
+        {
+            string[] name = command.CommandText.Replace("`", "").Split('.');
+            DbCommand query = command.Connection.CreateCommand();
+            query.Transaction = command.Transaction;
+            query.CommandText = "SELECT PARAMETER_NAME FROM information_schema.PARAMETERS WHERE SPECIFIC_SCHEMA = "
+                + (name.Length > 1 ? "@s" : "DATABASE()") + " AND SPECIFIC_NAME = @n AND PARAMETER_NAME IS NOT NULL";
+            query.Parameters.Add(NewParameter(query, "@s", name[0]));
+            query.Parameters.Add(NewParameter(query, "@n", name[name.Length - 1]));
+            List<string> declared = new List<string>();
+            using (DbDataReader reader = query.ExecuteReader())
+                while (reader.Read())
+                    declared.Add(reader.GetString(0));
+            foreach (string parameter in declared)
+                if (!command.Parameters.Cast<DbParameter>().Any(p => String.Equals(p.ParameterName.TrimStart('@'), parameter, StringComparison.OrdinalIgnoreCase)))
+                    command.Parameters.Add(NewParameter(command, "@" + parameter, DBNull.Value));
+        }
+
+        private static DbParameter NewParameter(DbCommand command, string name, object value)
+        {
+            DbParameter parameter = command.CreateParameter();
+            parameter.ParameterName = name;
+            parameter.Value = value;
+            return parameter;
         }
 
         private void ReadBack()
