@@ -63,10 +63,10 @@ CREATE OR REPLACE PROCEDURE C6Mart.UT_INSERT_ERROR(IN codiceErrore INT, IN descr
 -- Example data of SmartFTPThread (007), loaded by stubs/start: four reports waiting to be sent, with
 -- their PDFs, and the rows of the host flow files. A report stays pending until a run saves it.
 INSERT IGNORE INTO C6Mart.FTP_REPORT (IdReport, NomeFile, TipoReport, CodiceFiscale) VALUES
-  (1001, 'RSSMRA70A01H501U_1001', 'S', 'RSSMRA70A01H501U'),
+  (1001, 'RSSMRA70A01H501U_1001.pdf', 'S', 'RSSMRA70A01H501U'),
   (1002, 'RSSMRA70A01H501U_1002.pdf', 'T', 'RSSMRA70A01H501U'),
-  (1003, 'BNCLGU65B02F205Z_1003', 'S', 'BNCLGU65B02F205Z'),
-  (1004, 'VRDGNN80C03L219K_1004', 'S', 'VRDGNN80C03L219K');
+  (1003, 'BNCLGU65B02F205Z_1003.pdf', 'S', 'BNCLGU65B02F205Z'),
+  (1004, 'VRDGNN80C03L219K_1004.pdf', 'S', 'VRDGNN80C03L219K');
 INSERT IGNORE INTO dbo.C6_PDF (Id, PDF) SELECT IdReport, CONCAT(
   '%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n',
   '3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 595 842]>>endobj\n% report ', IdReport, '\ntrailer<</Root 1 0 R>>\n%%EOF\n')

@@ -11,8 +11,9 @@ using Xunit;
 
 namespace BackEnd.Tests.SmartFTPThread
 {
-    // Runs on the database and the FTP server of stubs/start; every test starts with no report pending.
-    public class SmartFTPThreadTests
+    // Runs on the database and the FTP server of stubs/start; every test starts with no report pending
+    // and leaves none of its own (ids 9001-9099) pending.
+    public class SmartFTPThreadTests : IDisposable
     {
         const string Ftp = "/var/tmp/backend/ftp/";
         const string Base = "/var/tmp/backend/007test/";
@@ -24,6 +25,11 @@ namespace BackEnd.Tests.SmartFTPThread
             if (Directory.Exists(Base))
                 Directory.Delete(Base, true);
             Directory.CreateDirectory(Base + "backup");
+        }
+
+        public void Dispose()
+        {
+            Sql("UPDATE C6Mart.FTP_REPORT SET DataSalvataggio = NOW() WHERE IdReport BETWEEN 9001 AND 9099 AND DataSalvataggio IS NULL");
         }
 
         static object Sql(string testo, params object[] valori)
