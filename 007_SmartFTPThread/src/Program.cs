@@ -38,7 +38,7 @@ namespace SmartFTPThread
                 pathBackupFileHost += "\\";
             pathBackupFileHost += nomeFileBackupHost;
 
-            SqlDataReader righeHost = (SqlDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, "[C6Mart].[GESTIONE_SELECT_HOST_GIORNALIERO]", null);
+            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, "[C6Mart].[GESTIONE_SELECT_HOST_GIORNALIERO]", null);
 
             if (righeHost.HasRows)
             {
@@ -417,7 +417,7 @@ namespace SmartFTPThread
             DateTime today = DateTime.Now;
             string nomeFile = ConfigurationManager.AppSettings["PrefissoFile"] + "_" + today.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "_01." + ConfigurationManager.AppSettings["EstensioneFile"];
 
-            SqlDataReader righe = (SqlDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_FTP_INVIATI"], null);
+            DbDataReader righe = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_FTP_INVIATI"], null);
             // With no rows, no index file is written and the zip holds only PDFs.
             if (righe.HasRows)
             {
@@ -450,7 +450,7 @@ namespace SmartFTPThread
                 pathBackupFileHost += "\\";
             pathBackupFileHost += nomeFileBackupHost;
 
-            SqlDataReader righeHost = (SqlDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_HOST"], null);
+            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_HOST"], null);
 
             // No rows means no upload and no backup file for this run.
             if (righeHost.HasRows)
@@ -625,9 +625,9 @@ namespace SmartFTPThread
                         String sAppoLer = sMetPer[1].Replace(szLinea, "@");
                         String[] sFileLin = sAppoLer.Split('@');
                         szRet += "      percorsoFile: " + sFileLin[0] + "#/n#";
-                        // Assumes ":line " is present once a path exists; otherwise sFileLin has
-                        // one element and this index throws.
-                        szRet += "      linea: " + sFileLin[1] + "#/n#";
+                        // Mono writes "file:N" with no ":line ": then the whole location stands as
+                        // the line.
+                        szRet += "      linea: " + sFileLin[sFileLin.Length - 1] + "#/n#";
                         szRet += "#/n#";
                     }
                     else
