@@ -55,7 +55,7 @@ namespace BackEnd.Tests.CustomCompositeControl
             string html;
             TreeViewCompositeControl tree = Lega(Sezioni(
                 new object[] { "Portafoglio", "100", 0, 0, false, false, true },
-                new object[] { "Sintesi", "110", 1, 1, false, false, true, null, "images/sintesi.png" },
+                new object[] { "Sintesi", "110", 1, 1, false, false, true, "Sintesi", "images/sintesi.png" },
                 new object[] { "Per asset", "111", 2, 2, false, false, true, "Dettaglio" },
                 new object[] { "Rischio", "120", 1, 3, false, false, true },
                 new object[] { "Stress", "122", 2, 9, false, false, true },
@@ -65,6 +65,7 @@ namespace BackEnd.Tests.CustomCompositeControl
             Assert.Contains("TreeView_ToggleNode(MyTreeView1_Data,0,MyTreeView1n0,", html);
             Assert.Contains("TreeView_ToggleNode(MyTreeView1_Data,5,MyTreeView1n5,", html);
             Assert.Contains("<img src=\"images/sintesi.png\" /><input type=\"checkbox\" id=\"110\"", html);
+            Assert.Contains("name=\"Sintesi\"", Input(html, "110"));
             Assert.Contains("type=\"radio\"", Input(html, "111"));
             Assert.Contains("name=\"Dettaglio\"", Input(html, "111"));
             Assert.Matches("<input type=\"hidden\" tipo=\"SEZIONI\"[^>]*/><span[^>]*>Rischio<", html);
