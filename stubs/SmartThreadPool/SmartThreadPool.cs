@@ -14,7 +14,6 @@ namespace Amib.Threading
     public interface IWorkItemResult
     {
         object State { get; }
-        object Result { get; }
     }
 
     public interface IWorkItemsGroup
@@ -189,19 +188,16 @@ namespace Amib.Threading.Internal
         }
 
         public object State { get; private set; }
-        public object Result { get; private set; }
-        internal System.Exception Exception { get; private set; }
 
-        /// <summary>An exception of the callback is kept in Exception, not thrown on the pool thread.</summary>
+        /// <summary>An exception of the callback ends the item, not the pool thread.</summary>
         internal void Execute()
         {
             try
             {
-                Result = callback(State);
+                callback(State);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                Exception = ex;
             }
             if (postExecute != null)
                 postExecute(this);
