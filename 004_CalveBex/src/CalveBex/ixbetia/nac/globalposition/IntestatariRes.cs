@@ -42,19 +42,7 @@ namespace CalveBex.ixbetia.nac.globalposition {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ixbetia.it/WSNAC/GlobalPosition")]
     public partial class ContrattoIndexLinkedPremiRes {
         
-        private ContrattoIndexLinkedPremi[] tuttiContrattiIndexLinkedPremiField;
-        
         private InfoServer infoField;
-        
-        /// <remarks/>
-        public ContrattoIndexLinkedPremi[] tuttiContrattiIndexLinkedPremi {
-            get {
-                return this.tuttiContrattiIndexLinkedPremiField;
-            }
-            set {
-                this.tuttiContrattiIndexLinkedPremiField = value;
-            }
-        }
         
         /// <remarks/>
         public InfoServer info {
