@@ -110,10 +110,9 @@ public partial class Galririx
                 ptfAux102.descrizione = drInterm["intermediario"].ToString().Trim().Replace("'", "''").Length == 0 ? "BF" : drInterm["intermediario"].ToString();
 
                 DataView dv = new DataView(dtRichiesta);
-                // An empty intermediary gets an empty filter, so that group takes every row in the
-                // table, not only the rows with no intermediary. Single quotes are doubled so the
-                // value stays a valid RowFilter literal.
-                dv.RowFilter = drInterm["intermediario"].ToString().Length > 0 ? "intermediario='" + drInterm["intermediario"].ToString().Replace("'", "''") + "'" : string.Empty;
+                // An empty intermediary takes the rows with no intermediary. Single quotes are
+                // doubled so the value stays a valid RowFilter literal.
+                dv.RowFilter = drInterm["intermediario"].ToString().Length > 0 ? "intermediario='" + drInterm["intermediario"].ToString().Replace("'", "''") + "'" : "isnull(intermediario, '') = ''";
                 DataTable prodottixIntermediario = dv.ToTable();
 
                 foreach (DataRow drProdotto in prodottixIntermediario.Rows)
@@ -373,7 +372,7 @@ public partial class Galririx
                 ptfAux120.descrizione = drInterm["intermediario"].ToString().Trim().Replace("'", "''").Length == 0 ? "BF" : drInterm["intermediario"].ToString();
 
                 DataView dv = new DataView(dtRichiesta);
-                dv.RowFilter = drInterm["intermediario"].ToString().Length > 0 ? "intermediario='" + drInterm["intermediario"].ToString().Replace("'", "''") + "'" : string.Empty;
+                dv.RowFilter = drInterm["intermediario"].ToString().Length > 0 ? "intermediario='" + drInterm["intermediario"].ToString().Replace("'", "''") + "'" : "isnull(intermediario, '') = ''";
                 DataTable prodottixIntermediario = dv.ToTable();
 
                 foreach (DataRow drProdotto in prodottixIntermediario.Rows)

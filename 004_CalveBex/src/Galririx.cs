@@ -698,13 +698,10 @@ public partial class Galririx
                     needAreaProgetto.AddChildToAggregate();
                     Totale.AddAggregato(needAreaProgetto);
                     Totale.AddChildToAggregate();
-
-                    // TOTALEALTRIISTITUTI is added to the request inside the loop, once for each
-                    // non-blank institution.
-                    richiestaVaRPortafoglio.Add(Totale);
-                    richiestaVaRPortafoglio.AddChildToAggregate();
                 }
             }
+            richiestaVaRPortafoglio.Add(Totale);
+            richiestaVaRPortafoglio.AddChildToAggregate();
         }
         catch (Exception e)
         {

@@ -40,6 +40,31 @@ namespace BackEnd.Tests.CalveBex
                 new object[] { "100200", "FI", "FA", "", "IT0003128367", "15/01/2024", 10300, 10300, 2.1, 3.0 });
         }
 
+        // a proposal: a position kept, a new one with its movements, a new one outside the investment area
+        private static DataTable Proposta()
+        {
+            DataTable proposta = Tabella("needarea,nome_progetto,ID,TIPOPRODOTTO,CONTRATTO,CODICEADEGUATEZZA,CODICEINTERNO,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO",
+                "controvalore_proposta,controvalore_attuale,rapporto,investi_nominale,disinvesti_nominale,investi,disinvesti,apporti_o_disinvestimenti");
+            proposta.Columns.Add("isanewposition", typeof(bool));
+            proposta.Columns.Add("flag_salvataggio_manuale", typeof(bool));
+            proposta.Rows.Add("INV", "Casa al mare", "P1", "FI", "100200", "", "FA", "IT0003128367", "", "", 12000, 10250, 1, 0, 0, 0, 0, 0, false, false);
+            proposta.Rows.Add("INV", "Casa al mare", "P2", "FI", "", "", "FA", "IE00B4L5Y983", "", "", 3000, 0, 1, 3000, 500, 3000, 500, 0, true, false);
+            proposta.Rows.Add("RIS", "", "P3", "FI", "100202", "", "FA", "LU0119620416", "", "", 7800, 7800, 1, 0, 0, 0, 0, 0, true, false);
+            return proposta;
+        }
+
+        // current accounts: flag 1 the bank's own, 0 another institution's
+        private static DataTable ContiCorrenti()
+        {
+            return Tabella("flagcasa,IDIntermediario", "SALDO", new object[] { "0", "Banca Beta", 3000 }, new object[] { "1", "", 7000 });
+        }
+
+        // the trees of the engine's reply to a section's request
+        private static string Alberi(string sezione, params object[] tabelle)
+        {
+            return string.Join(";", Risposta(Galririx.CreaRichiesta(new object[] { "RICHIESTAVARPORTAFOGLIO", sezione }.Concat(tabelle).ToArray())).Select(Albero));
+        }
+
         private static ptfType[] Risposta(messaggioType risposta)
         {
             return ((rispostaVaRPortafoglioType)((rispostaType)risposta.bodyMessaggio.Item).Item).ptf;
@@ -116,21 +141,80 @@ namespace BackEnd.Tests.CalveBex
         [Fact]
         public void S70TakesKeptPositionsFromTheSummaryNewOnesFromTheProposalWithProjectsOnlyForInvestment()
         {
-            DataTable proposta = Tabella("needarea,nome_progetto,ID,TIPOPRODOTTO,CONTRATTO,CODICEADEGUATEZZA,CODICEINTERNO,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO",
-                "controvalore_proposta,controvalore_attuale,rapporto,investi_nominale,disinvesti_nominale,investi,disinvesti,apporti_o_disinvestimenti");
-            proposta.Columns.Add("isanewposition", typeof(bool));
-            proposta.Columns.Add("flag_salvataggio_manuale", typeof(bool));
-            proposta.Rows.Add("INV", "Casa al mare", "P1", "FI", "100200", "", "FA", "IT0003128367", "", "", 12000, 10250, 1, 0, 0, 0, 0, 0, false, false);
-            proposta.Rows.Add("INV", "Casa al mare", "P2", "FI", "", "", "FA", "IE00B4L5Y983", "", "", 3000, 0, 1, 3000, 500, 3000, 500, 0, true, false);
-            proposta.Rows.Add("RIS", "", "P3", "FI", "100202", "", "FA", "LU0119620416", "", "", 7800, 7800, 1, 0, 0, 0, 0, 0, true, false);
-
-            ptfType[] ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S70", proposta, Sintesi()));
+            ptfType[] ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S70", Proposta(), Sintesi()));
 
             Assert.Equal("TOTALE[INV[Casa al mare[P1,P2]],RIS[P3]]", Albero(ptf.Single()));
             ptfType[] contratti = ptf[0].aggregato[0].aggregato[0].aggregato;
             Assert.Equal(new[] { 10300.0, 2500 }, contratti.Select(c => c.saldo.Single().valore));
             Assert.Equal(new[] { 12000.0, 3000 }, contratti.Select(c => c.saldo.Single().valoreCtv));
             Assert.Equal(7800, ptf[0].aggregato[1].aggregato[0].saldo.Single().valore);
+        }
+
+        [Fact]
+        public void SectionsOfTheBankSendTheirTreesAndGetTheEngineMeasures()
+        {
+            DataTable asset = Tabella("codiceisin,codicemaf,codiceadeguatezza,assetname", "peso",
+                new object[] { "IT0003128367", "", "", "Azioni Italia", 60 }, new object[] { "LU0119620416", "", "", "Azioni globali", 40 }, new object[] { "", "MNEU", "JPEC6ML", "Monetario", 10 });
+            DataTable posizioni = Posizioni(new object[] { "INV", "FI", "100200", "1", "Casa al mare", "", "FA", "IT0003128367", "", "", 10000, 10250 },
+                new object[] { "RIS", "ASUL", "200001", "4", "", "", "ULMX", "", "", "", 18000, 18450.3 });
+            posizioni.ExtendedProperties["CHIAVECLIENTEPB"] = "1001";
+            DataTable titoli = Tabella("SOTTOGRUPPO,TIPOPRODOTTO,ID,CONTRATTO,CODICEADEGUATEZZA,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO,CODICEINTERNO", "CONTROVALORE",
+                new object[] { "Azioni", "TI", "T1", "500001", "", "IT0003128367", "", "", "", 5000 }, new object[] { "Obbligazioni", "TI", "T2", "500002", "", "IT0005083057", "", "", "", 8000 },
+                new object[] { "Obbligazioni", "TI", "T3", "500003", "", "EURO00000009", "", "", "", 100 });
+            DataTable fondiPensione = Tabella("ID,TIPOPRODOTTO,CODICEADEGUATEZZA,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO,CODICEINTERNO", "CONTROVALORE",
+                new object[] { "F1", "FP", "", "FR0010315770", "", "", "", 12000 }, new object[] { "F2", "FP", "", "XX0000000000", "", "", "", 3000 });
+            // the bank's own current account (flag 1) joins as the Liq area
+            DataTable patrimonio = Tabella("NEEDAREA,TIPOPRODOTTO,CONTRATTO,CODICEADEGUATEZZA,CODICEINTERNO,CODICEISIN,CODICEMAF", "VALORE,CONTROVALORE",
+                new object[] { "INV", "FI", "100200", "", "FA", "IT0003128367", "", 10000, 10250 });
+            patrimonio.Columns.Add("CODICESOTTOPRODOTTO");
+
+            Assert.Equal(new[] { "RISCHIOPATRIMONIOFINANZIARIO[Azioni Italia,Azioni globali]" }, new[] { "S19", "S19BIS" }.Select(s => Alberi(s, asset)).Distinct());
+            Assert.Equal("TOTALE[INV[Casa al mare[1]],RIS[4]]", Alberi("S63", posizioni, null));
+            Assert.Equal("TOTALETITOLI[Azioni[T1],Obbligazioni[T2]]", Alberi("S44", titoli, null));
+            Assert.Equal("TOTALEFONDIPENSIONE[F1,F2]", Alberi("S46", fondiPensione, null));
+            // a kept position not in the summary is left out
+            DataTable proposta = Proposta();
+            proposta.Rows[2]["isanewposition"] = false;
+            Assert.Equal("TOTALE[P1,P2]", Alberi("S73", proposta, Sintesi()));
+            ptfType bf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", patrimonio, null, ContiCorrenti())).Single();
+            Assert.Equal("TOTALEPATRIMONIOBF[TOTALERISORSEFINANZARIE[INV,Liq]]", Albero(bf));
+            Assert.Equal(new[] { 17250.0, 100 }, new[] { bf.stat.totale, bf.stat.copertura });
+        }
+
+        [Fact]
+        public void SectionsOfOtherInstitutionsGroupByIntermediaryAndJoinTheBankInTheWholeWealth()
+        {
+            DataTable altri = Tabella("needArea,CODICEADEGUATEZZA,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO,CODICEINTERNO", "VALORE,CONTROVALORE",
+                new object[] { "Banca Alfa", "", "IT0005083057", "", "", "", 4000, 4100 }, new object[] { "Banca Beta", "", "LU0119620416", "", "", "", 2000, 2000 });
+            DataTable prodotti = Tabella("DESCR_GRUPPO,NOMEBANCATERZA,NOMEPRODOTTO,ASSETID,ID,CODICEADEGUATEZZA,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO,CODICEINTERNO", "CONTROVALORE",
+                new object[] { "Fondi", "Banca Alfa", "Fondo A", "A1", "1", "", "LU0119620416", "", "", "", 1000 }, new object[] { "Fondi", "Banca Alfa", "Fondo A", "A1", "2", "", "LU0119620416", "", "", "", 500 },
+                new object[] { "Titoli", "Banca Beta", "BTP", "B1", "3", "SBWGEUE", "IT0005083057", "", "", "", 2000 });
+            prodotti.Columns.Add("Prod_non_in_catalogo", typeof(bool));
+            foreach (DataRow r in prodotti.Rows) r["Prod_non_in_catalogo"] = false;
+            DataTable fondiPensione = Tabella("intermediario,ord_per_join_pr,CODICEADEGUATEZZA,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO,CODICEINTERNO", "CONTROVALORE",
+                new object[] { "Fondo Pensione Alfa", "1", "", "FR0010315770", "", "", "", 12000 }, new object[] { "Fondo Pensione Alfa", "2", "", "IE00B4L5Y983", "", "", "", 3000 });
+            // the bank's products have no intermediary; its unit-linked contract takes its balances from the service
+            DataTable perIntermediario = Tabella("intermediario,TipoProdotto,CONTRATTO,POSITIONID,EMITTENTE,CODICE_ISIN,COD_ADEGUATEZZA,CODICE_MAF,CODICE_SOTTOPRODOTTO,CODICE_INTERNO", "CONTROVALORE_PRODOTTO",
+                new object[] { "", "FI", "100200", "11", "Emittente A", "IT0003128367", "", "", "", "FA", 10000 }, new object[] { "", "ASUL", "200001", "12", "Emittente B", "", "", "", "", "ULMX", 18000 },
+                new object[] { "Banca Beta", "TI", "", "13", "Tesoro", "IT0005083057", "", "", "", "", 4000 });
+            perIntermediario.ExtendedProperties["CHIAVECLIENTEPB"] = "1001";
+            DataTable emittenti = perIntermediario.Copy();
+            emittenti.Rows[0]["intermediario"] = emittenti.Rows[1]["intermediario"] = "BF";
+            DataTable patrimonio = Tabella("NEEDAREA,TIPOPRODOTTO,CONTRATTO,CODICEADEGUATEZZA,CODICEINTERNO,CODICEISIN,CODICEMAF", "VALORE,CONTROVALORE",
+                new object[] { "INV", "FI", "100200", "", "FA", "IT0003128367", "", 10000, 10250 });
+            patrimonio.Columns.Add("CODICESOTTOPRODOTTO");
+
+            // one total, the current account of another institution (flag 0) under it
+            Assert.Equal("TOTALEALTRIISTITUTI[Banca Alfa,Banca Beta]", Alberi("S23", altri, ContiCorrenti()));
+            Assert.Equal("TOTALEALTRIISTITUTI[Banca Alfa,Banca Beta]", Alberi("S23", altri, null, null, ContiCorrenti()));
+            Assert.Equal("TOTALEPRODOTTIALTRIISTITUTI[Fondi[1|2|],Titoli[3|]]", Alberi("S48PERTIPOPRODOTTO", prodotti));
+            Assert.Equal("TOTALEINTERMEDIARIALTRIISTITUTI[Banca Alfa[FONDI[1|2|]],Banca Beta[TITOLI[3|]]]", Alberi("S48PERINTERMEDIARIO", prodotti));
+            Assert.Equal("TOTALEFONDIPENSIONE[Fondo Pensione Alfa[1,2]]", Alberi("S50", fondiPensione));
+            Assert.Equal("PRODOTTI[BF[11|,200001|],Banca Beta[13|]]", Alberi("S102", perIntermediario));
+            Assert.Equal("PRODOTTI[BF[Emittente A,Emittente B],Banca Beta[Tesoro]]", Alberi("S120", emittenti));
+            ptfType tutto = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "PATRIMONIOCOMPLESSIVO", patrimonio, altri, null, ContiCorrenti())).Single();
+            Assert.Equal("TOTALEPATRIMONIOCOMPLESSIVO[TOTALEPATRIMONIOBF[TOTALERISORSEFINANZARIE[INV,Liq]],TOTALEALTRIISTITUTI[Banca Alfa,Banca Beta]]", Albero(tutto));
+            Assert.Equal(17250 + 9000, tutto.stat.totale);
         }
 
         [Fact]
