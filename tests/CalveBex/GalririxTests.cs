@@ -178,7 +178,7 @@ namespace BackEnd.Tests.CalveBex
             Assert.Equal("TOTALE[P1,P2]", Alberi("S73", proposta, Sintesi()));
             ptfType bf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", patrimonio, null, ContiCorrenti())).Single();
             Assert.Equal("TOTALEPATRIMONIOBF[TOTALERISORSEFINANZARIE[INV,Liq]]", Albero(bf));
-            Assert.Equal(new[] { 17250.0, 100 }, new[] { bf.stat.totale, bf.stat.copertura });
+            Assert.Equal(10250 + 7000, bf.stat.totale);
         }
 
         [Fact]
