@@ -114,6 +114,14 @@ namespace DataAccessLayer.Example
             {
                 Console.WriteLine("   chiave mancante: " + ex.Message);
             }
+            try
+            {
+                WebConfigParameter.getConnectionString("StringaAssente");
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("   stringa di connessione mancante: " + ex.Message);
+            }
         }
 
         static Parametro Par(string nome, DbType tipo, object valore)
