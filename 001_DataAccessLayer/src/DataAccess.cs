@@ -280,12 +280,9 @@ public class DataAccess
             foreach (Parametro p in paramListInput)
                 database.AddParameter(storedProcedureCmd, p.ParameterName, p.DbType, p.Direction,
                                                             p.SourceColumn, p.SourceVersion, p.Value);
-
-
-            // The cursor is added only when paramListInput is not null, so passing null input also
-            // drops the output cursor.
-            storedProcedureCmd.Parameters.Add(AddRefCursorParameter(paramNameOutput));
         }
+
+        storedProcedureCmd.Parameters.Add(AddRefCursorParameter(paramNameOutput));
 
         try
         {

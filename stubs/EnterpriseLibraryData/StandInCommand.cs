@@ -1,7 +1,8 @@
 // Part of the Enterprise Library Data stand-in: the command its Database hands out. It keeps any
 // DbParameter (System.Data.OracleClient ref cursors included) and, when run, builds the provider's
 // own command: SQL Server names [a].[b] become `a`.`b`, return values read 0 (a MariaDB procedure
-// has no return code), ref cursors are left to the procedure's result sets, procedure parameters
+// has no return code), each ref cursor takes the procedure's next result set (an Oracle procedure
+// filling a DataSet gives no table without one), procedure parameters
 // left out are sent as NULL (their SQL Server default), and over ODBC a procedure is sent as
 // {call name(?,...)}.
 using System;
@@ -71,6 +72,10 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             adapter.SelectCommand = Build();
             DataSet dataSet = new DataSet();
             adapter.Fill(dataSet);
+            // An Oracle procedure gives a result set only through a ref cursor: one table per cursor.
+            if (database is Oracle.OracleDatabase && CommandType == CommandType.StoredProcedure)
+                while (dataSet.Tables.Count > parameters.Items.Count(p => p is OracleParameter && ((OracleParameter)p).OracleType == OracleType.Cursor))
+                    dataSet.Tables.RemoveAt(dataSet.Tables.Count - 1);
             ReadBack();
             return dataSet;
         }

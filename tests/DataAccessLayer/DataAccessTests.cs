@@ -156,6 +156,8 @@ namespace BackEnd.Tests.DataAccessLayer
 
                 DataTable dt = DataAccess.ExecuteDataTableStoredProcedure(DBProvider.Oracle, "TestClientiDa", Lista(Par("IdMin", DbType.Int32, 3)), "c_clienti");
                 Assert.Equal("Verdi", Assert.Single(dt.Rows.Cast<DataRow>())["Nome"]);
+                dt = DataAccess.ExecuteDataTableStoredProcedure(DBProvider.Oracle, "TestClienti", null, "c_clienti");
+                Assert.Equal(new object[] { "Rossi", "Bianchi", "Verdi" }, dt.Rows.Cast<DataRow>().Select(r => r["Nome"]));
 
                 OracleParameter cursore = new OracleParameter("c_movimenti", OracleType.Cursor) { Direction = ParameterDirection.Output };
                 OracleParameter totale = new OracleParameter("v_TOT", OracleType.Number) { Direction = ParameterDirection.Output };
