@@ -84,7 +84,10 @@ namespace PipelineLib
             // that it has finished executing all the work items
             // that were queued to it. This wait is out side the lock
             // in order to let other thread to enter to the pool.
-            pipeline.WaitForIdle(30 * 1000);
+            // A wait ends after at most 30 seconds, so it is repeated until the group is idle.
+            while (!pipeline.WaitForIdle(30 * 1000))
+            {
+            }
 
             
 
