@@ -83,6 +83,7 @@ namespace SmartFTPThread
                 // error.
                 File.WriteAllBytes(pathBackupFileHost, fileBytes);
             }
+            righeHost.Close();
 
             // Not in a finally block, so an exception above leaves DefaultWebProxy null.
             WebRequest.DefaultWebProxy = proxy;
@@ -177,17 +178,15 @@ namespace SmartFTPThread
                 while (righe.Read())
                 {
                     singolaLetteraVettureInviare.Add(new ReportDaProcessare((int)righe["IdReport"], righe["NomeFile"].ToString(), righe["TipoReport"].ToString()));
-                    // Reference comparison: codiceFiscaleLettera is a fresh string from ToString,
-                    // so it is never the same object as the reader's boxed value and this branch
-                    // runs on every row. cont therefore counts rows, not distinct fiscal codes.
-                    if ((object)codiceFiscaleLettera != righe["CodiceFiscale"])
+                    // cont counts the fiscal codes of the batch: it moves on only when the row's code
+                    // differs from the previous row's.
+                    if (codiceFiscaleLettera != righe["CodiceFiscale"].ToString())
                     {
                         codiceFiscaleLettera = righe["CodiceFiscale"].ToString();
                         cont = ++cont;
                     };
-                    // With the counter advancing on every row, each batch closes after maxFile
-                    // rows, so every zip gets at most three reports. Example: seven pending rows
-                    // give batches of 3, 3 and 1.
+                    // Each batch closes at the row of its maxFile-th fiscal code; later rows of that
+                    // code go to the next batch.
                     if (cont == maxFile)
                     {
                         listaReport.Add(singolaLetteraVettureInviare);
@@ -195,9 +194,10 @@ namespace SmartFTPThread
                         cont = 0;
                     }
                 }
-                // Flushes the last partial batch; when the query returns no rows, cont stays 0, no
-                // batch is added and no zip is created.
-                if (cont > 0)
+                righe.Close();
+                // Flushes the last partial batch; when the query returns no rows, no batch is added
+                // and no zip is created.
+                if (singolaLetteraVettureInviare.Count > 0)
                     listaReport.Add(singolaLetteraVettureInviare);
 
                 string tipoInvio = ConfigurationManager.AppSettings["TIPO_INVIO"];
@@ -321,9 +321,8 @@ namespace SmartFTPThread
 
         private static string getZipName()
         {
-            // Unlike the other TIPO_INVIO checks, this one is case sensitive, so "g" picks the T2
-            // suffix here while choosing the "G" paths elsewhere.
-            string suffisso = ConfigurationManager.AppSettings["TIPO_INVIO"] == "G" ? ConfigurationManager.AppSettings["suffissoZIP_T1"] : ConfigurationManager.AppSettings["suffissoZIP_T2"];
+            // Like the other TIPO_INVIO checks, this one ignores case.
+            string suffisso = ConfigurationManager.AppSettings["TIPO_INVIO"].ToUpper() == "G" ? ConfigurationManager.AppSettings["suffissoZIP_T1"] : ConfigurationManager.AppSettings["suffissoZIP_T2"];
 
             return ConfigurationManager.AppSettings["prefissoZIP"] + DateTime.Now.ToString("_yyyyMMdd") + suffisso;
         }
@@ -355,6 +354,7 @@ namespace SmartFTPThread
             // must end with a separator.
             queryGestioneInsertZip.nomeCartella = _path + reader["NomeCartella"].ToString() + "_" + queryGestioneInsertZip.IdZip.ToString();
             queryGestioneInsertZip.nomeFile = reader["NomeFile"].ToString() + "_" + queryGestioneInsertZip.IdZip.ToString();
+            reader.Close();
 
             return queryGestioneInsertZip;
         }
@@ -390,26 +390,24 @@ namespace SmartFTPThread
                     }
 
                 } while (readbytes > 0);
-
-                // The database row is marked as sent and the batch folder is deleted while the
-                // request stream is still open, before GetResponse confirms the upload. If the
-                // server rejects the file afterwards, the row already looks sent and the source
-                // PDFs are gone.
-                List<Parametro> lista = new List<Parametro>();
-                Parametro parametro = new Parametro();
-                parametro.ParameterName = "id";
-                parametro.DbType = DbType.Int32;
-                parametro.Value = idZip;
-                lista.Add(parametro);
-                DataAccess.ExecuteScalarStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_ZIP"], lista);
-
-                Directory.Delete(path, true);
             }
 
             // For an FTP upload the server's final reply comes through GetResponse; an error reply
             // surfaces here as a WebException, which Main records as a failure.
             var response = (FtpWebResponse)request.GetResponse();
             response.Close();
+
+            // The database row is marked as sent and the batch folder is deleted only once
+            // GetResponse has confirmed the upload.
+            List<Parametro> lista = new List<Parametro>();
+            Parametro parametro = new Parametro();
+            parametro.ParameterName = "id";
+            parametro.DbType = DbType.Int32;
+            parametro.Value = idZip;
+            lista.Add(parametro);
+            DataAccess.ExecuteScalarStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_ZIP"], lista);
+
+            Directory.Delete(path, true);
         }
 
         private static void creaFileFlussoDiAccompagnamentoFTP(string path)
@@ -427,6 +425,7 @@ namespace SmartFTPThread
                 // The index file name carries today's date and a fixed "_01" sequence.
                 File.WriteAllText(path + "\\" + nomeFile, sbFile.ToString());
             }
+            righe.Close();
         }
 
         public static void inviaFlussoHostFTP()
@@ -494,6 +493,7 @@ namespace SmartFTPThread
                 // server accepted the data.
                 File.WriteAllBytes(pathBackupFileHost, fileBytes);
             }
+            righeHost.Close();
         }
 
         private static void updateDataComunicazioneHost(Object idEmail)
@@ -554,9 +554,8 @@ namespace SmartFTPThread
                     else
                     {
                         String valoreTmp = "";
-                        // The cutoff uses the declared Size, not the value length, so a value
-                        // shorter than 500 characters with Size above 500 makes Substring throw.
-                        if (par.Size > 500)
+                        // Only a value longer than 500 characters is cut.
+                        if (par.Value.ToString().Length > 500)
                         {
                             valoreTmp = "     valore: null(sono visualizzati solo i primi 500 bytes): " + par.Value.ToString().Substring(0, 500);
                         }

@@ -113,6 +113,22 @@ namespace BackEnd.Tests.SmartFTPThread
         }
 
         [Fact]
+        public void MainBatchesByFiscalCodeThreeCodesAZip()
+        {
+            Esegui(() =>
+            {
+                foreach (int id in new[] { 9061, 9062, 9063, 9064, 9065 })
+                    Report(id, "CF" + (id == 9062 ? 9061 : id == 9065 ? 9064 : id), "%PDF " + id);
+
+                Assert.Equal(0, Main());
+
+                int primo = Convert.ToInt32(Colonna("IdZip", 9061)), ultimo = Convert.ToInt32(Colonna("IdZip", 9065));
+                Assert.Equal(new[] { "INDICE" + Oggi + "_01.txt", "R9061.pdf", "R9062.pdf", "R9063.pdf", "R9064.pdf" }, Voci(Ftp + "TEST_C6" + Oggi + "_T1_" + primo + ".zip"));
+                Assert.Equal(new[] { "INDICE" + Oggi + "_01.txt", "R9065.pdf" }, Voci(Ftp + "TEST_C6" + Oggi + "_T1_" + ultimo + ".zip"));
+            });
+        }
+
+        [Fact]
         public void WithNoPendingReportsNoZipIsMadeButTheHostFileIsSent()
         {
             Esegui(() =>
