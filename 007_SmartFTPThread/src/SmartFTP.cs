@@ -93,7 +93,18 @@ namespace SmartFTPThread
                 // folder.
                 fs = File.Create(path + "\\" + r.NomeFile);               
                 bw = new BinaryWriter(fs);
-                bw.Write(b);
+                try
+                {
+                    bw.Write(b);
+                }
+                finally
+                {
+                    if (fs != null)
+                        fs.Close();
+
+                    if (bw != null)
+                        bw.Close();
+                }
 
                 // The update procedure reuses the list that already holds "id". It therefore
                 // receives id, tipoReport and idZip, in that order.
@@ -109,15 +120,8 @@ namespace SmartFTPThread
                 par.Add(par1);
                 String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"].ToString();
 
-                // The report is marked as handled before the writer is flushed and closed. If the
-                // close then fails, the database already shows the file as saved.
+                // The report is marked as handled only after the file has been written and closed.
                 int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
-
-                if (fs != null)
-                    fs.Close();
-
-                if (bw != null)
-                    bw.Close();
             }
             
             
@@ -311,23 +315,25 @@ namespace SmartFTPThread
                     fs = File.Create(path + "\\" + r.NomeFile);                    
                     bw = new BinaryWriter(fs);
                     bw.Write(b);     
-                
-                    String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
-                    // Here the update procedure gets only the "id" parameter, without tipoReport
-                    // or idZip.
-                    int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
                 }
                 catch (Exception ex)
                 {
                     // "throw ex" resets the stack trace to this line.
                     throw ex;
                 }
-                if (fs != null)
-                    fs.Close();
+                finally
+                {
+                    if (fs != null)
+                        fs.Close();
 
-                if (bw != null)
-                    bw.Close();
+                    if (bw != null)
+                        bw.Close();
+                }
 
+                String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
+                // Here the update procedure gets only the "id" parameter, without tipoReport
+                // or idZip; it runs once the file is closed.
+                int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
             }
             return null;
         }
@@ -386,17 +392,17 @@ namespace SmartFTPThread
                             } while (bytesRead > 0);
 
                             Console.WriteLine("Trasferiti {0} bytes per idReport {1} con nome file {2}", totalBytes, r.IdReport, r.NomeFile);
-                            String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
-                            // The report is marked as handled while the request stream is still
-                            // open, before GetResponse confirms the server accepted the upload.
-                            int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
                         }
                     }
 
                     // The FTP status is only checked here. A server rejection surfaces as a
-                    // WebException after the database update has already run.
+                    // WebException before the database update runs.
                     FtpWebResponse ftpResponse = (FtpWebResponse)ftpRequest.GetResponse();
                     ftpResponse.Close();
+
+                    String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
+                    // The report is marked as handled only once GetResponse has confirmed the upload.
+                    int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
 
                 }
             }

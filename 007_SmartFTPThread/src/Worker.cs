@@ -57,11 +57,22 @@ namespace SmartFTPThread
 
                 BinaryWriter bw = null;
 
-                // File.Create overwrites any file of the same name. If an exception occurs before
-                // the close below, the file handle stays open.
+                // File.Create overwrites any file of the same name; the file is closed even when
+                // the write throws.
                 fs = File.Create(path + "\\" + r.NomeFile);
                 bw = new BinaryWriter(fs);
-                bw.Write(b);
+                try
+                {
+                    bw.Write(b);
+                }
+                finally
+                {
+                    if (fs != null)
+                        fs.Close();
+
+                    if (bw != null)
+                        bw.Close();
+                }
                 // These parameters are appended to the list that already holds "id". The update
                 // procedure therefore gets id, tipoReport and idZip.
                 par1 = new Parametro();
@@ -76,15 +87,8 @@ namespace SmartFTPThread
                 par.Add(par1);
                 String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
 
-                // The report is marked before the writer is flushed and closed. A failure during
-                // close leaves the report marked as saved.
+                // The report is marked only after the file has been written and closed.
                 int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
-
-                if (fs != null)
-                    fs.Close();
-
-                if (bw != null)
-                    bw.Close();
             }
             return null;
        
