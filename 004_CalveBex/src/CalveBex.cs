@@ -143,6 +143,8 @@ public class ptfType : CalveBex.ElementoComposito
     {
         saldoType ris = null;
         string codicetemporaneo = string.Empty;
+        if (saldo == null)
+            return null;
         for (int i = 0; i < saldo.Length; i++)
         {
             codicetemporaneo = string.Empty;
@@ -150,7 +152,8 @@ public class ptfType : CalveBex.ElementoComposito
             {
                 if (saldo[i].chiave.codiceIsin != "")
                     codicetemporaneo = saldo[i].chiave.codiceIsin.ToUpper().Trim();
-                else codicetemporaneo = saldo[i].chiave.codiceAdeguatezza.ToUpper().Trim();
+                else if (saldo[i].chiave.codiceAdeguatezza != null)
+                    codicetemporaneo = saldo[i].chiave.codiceAdeguatezza.ToUpper().Trim();
                 if (codicetemporaneo.Equals(isin.ToUpper().Trim()))
                     ris = saldo[i];
             }
@@ -160,6 +163,7 @@ public class ptfType : CalveBex.ElementoComposito
     public saldoType FindSaldo(ProdottiKeyType item, ptfType pft)
     {
         saldoType ris = null;
+        _saldoList.Clear();
         if (pft.aggregato == null)
             return null;
         foreach (ptfType aggr in pft.aggregato)
@@ -168,7 +172,10 @@ public class ptfType : CalveBex.ElementoComposito
                 foreach (saldoType s in aggr.saldo)
                     _saldoList.Add(s);
             if (aggr.aggregato != null)
-                FindSaldo(item, aggr);
+            {
+                aggr.FindSaldo(item, aggr);
+                _saldoList.AddRange(aggr._saldoList);
+            }
         }
         if (_saldoList.Count > 0)
         {
@@ -191,19 +198,19 @@ public class ptfType : CalveBex.ElementoComposito
     public ptfType FindAggregato(string codicecontratto, ptfType pft)
     {
         ptfType ris = null;
+        _aggregatiList.Clear();
         if (pft.aggregato == null)
             return null;
 
         foreach (ptfType aggr in pft.aggregato)
         {
 
-            if (aggr.aggregato != null)
-                foreach (ptfType a in aggr.aggregato)
-                    _aggregatiList.Add(a);
+            _aggregatiList.Add(aggr);
 
             if (aggr.aggregato != null)
             {
-                FindAggregato(codicecontratto, aggr);
+                aggr.FindAggregato(codicecontratto, aggr);
+                _aggregatiList.AddRange(aggr._aggregatiList);
             }
         }
         if (_aggregatiList.Count > 0)

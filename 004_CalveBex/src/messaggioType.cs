@@ -202,6 +202,7 @@ public class rispostaVaRPortafoglioType : ElementoComposito
 
         for (int i = 0; i < this.ptf.Length; i++)
         {
+            xAreaDesc = "";
             if (this.ptf[i].descrizione.Trim() != "")
                 xAreaDesc = this.ptf[i].descrizione.ToUpper().Trim();
 

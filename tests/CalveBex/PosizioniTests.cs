@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using global::CalveBex;
 using Xunit;
 using gp = global::CalveBex.ixbetia.nac.globalposition;
@@ -9,7 +10,8 @@ using pc = global::CalveBex.ixbetia.nac.posizionecliente;
 namespace BackEnd.Tests.CalveBex
 {
     // Client positions through GlobalPositionWS / PosizioneClienteWS, on the stand-ins of stubs/SoapServices
-    // and the clients of 004_CalveBex/example/Clienti.sql (1001 person, 1002 trust, 1003 company).
+    // and the clients of 004_CalveBex/example/Clienti.sql (1001 person, 1002 trust, 1003 company); searches in a
+    // portfolio tree (ptfType, rispostaVaRPortafoglioType).
     public class PosizioniTests
     {
         private static readonly gp.InfoClient Info = new gp.InfoClient { codiceApplicazione = "TEST" };
@@ -146,6 +148,55 @@ namespace BackEnd.Tests.CalveBex
         {
             Exception ex = Assert.Throws<Exception>(() => new PosizioneClienteWS().GetDettaglioAssicurativi(new pc.ChiaveCliente(), "400001", "XXX", new pc.DettaglioOperazione[0], new pc.InfoClient(), 1001));
             Assert.Equal("Contratto 400001 (XXX) non trovato; Web Service: PosizioneCliente; Web Method: GetDettaglioAssicurativi", ex.Message);
+        }
+
+        [Fact]
+        public void FindSaldoOnAnotherPortfolioDoesNotReturnTheEarlierBalance()
+        {
+            ProdottiKeyType chiave = new ProdottiKeyType { codiceIsin = "IT0004000001" };
+            saldoType saldo = new saldoType { chiave = new ProdottiKeyType { codiceIsin = "IT0004000001" } };
+            ptfType ricerca = new ptfType();
+            Assert.Same(saldo, ricerca.FindSaldo(chiave, Ptf("TOTALE", Ptf("INV", Ptf("100001", saldo)))));
+            Assert.Null(ricerca.FindSaldo(chiave, Ptf("TOTALE", Ptf("INV", Ptf("200001", new saldoType { chiave = new ProdottiKeyType { codiceIsin = "LU0000000022" } })))));
+        }
+
+        [Fact]
+        public void FindAggregatoFindsAFirstLevelContract()
+        {
+            ptfType contratto = Ptf("100001");
+            Assert.Same(contratto, new ptfType().FindAggregato("100001", Ptf("TOTALE", Ptf("200001"), contratto)));
+        }
+
+        [Fact]
+        public void FindAggregatoOnAnotherPortfolioReturnsItsOwnContract()
+        {
+            ptfType ricerca = new ptfType();
+            ricerca.FindAggregato("100001", Ptf("TOTALE", Ptf("INV", Ptf("100001"))));
+            ptfType contratto = Ptf("100001");
+            Assert.Same(contratto, ricerca.FindAggregato("100001", Ptf("TOTALE", Ptf("RIS", contratto))));
+        }
+
+        [Fact]
+        public void FindSaldoByIsinOfAPortfolioWithOnlyAggregatesIsNull()
+        {
+            Assert.Null(Ptf("TOTALE", Ptf("INV")).FindSaldo("IT0004000001"));
+        }
+
+        [Fact]
+        public void FindPtfIgnoresABlankPortfolioAfterTheMatch()
+        {
+            rispostaVaRPortafoglioType risposta = new rispostaVaRPortafoglioType { ptf = new[] { Ptf("TOTALEPATRIMONIOBF"), Ptf("") } };
+            Assert.Same(risposta.ptf[0], risposta.FindPtf("TotalePatrimonioBF"));
+        }
+
+        private static ptfType Ptf(string descrizione, params ElementoComposito[] figli)
+        {
+            ptfType ptf = new ptfType { descrizione = descrizione };
+            foreach (ElementoComposito figlio in figli)
+                if (figlio is saldoType) ptf.AddSaldo(figlio); else ptf.AddAggregato(figlio);
+            if (figli.OfType<ptfType>().Any()) ptf.AddChildToAggregate();
+            if (figli.OfType<saldoType>().Any()) ptf.AddChildSaldoToAggregate();
+            return ptf;
         }
 
         private static object[] Colonna(DataTable tabella, string colonna)
