@@ -116,26 +116,6 @@ public class PosizioneClienteWS
 
     private bool VerifyServerCertificate(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
     {
-        if (sslPolicyErrors == SslPolicyErrors.None)
-            return true;
-        else
-        {
-            if (sslPolicyErrors != SslPolicyErrors.RemoteCertificateChainErrors)
-                return false;
-            if (chain == null)
-                return false;
-            bool scaduto = false;
-            X509ChainStatus[] chainStati = chain.ChainStatus;
-            foreach (X509ChainStatus stato in chainStati)
-            {
-                if (stato.Status == X509ChainStatusFlags.NoError)
-                    continue;
-                if (stato.Status == X509ChainStatusFlags.NotTimeValid)
-                    scaduto = true;
-                else
-                    return false;
-            }
-            return scaduto;
-        }
+        return sslPolicyErrors == SslPolicyErrors.None;
     }
 }

@@ -182,7 +182,7 @@ namespace CalveBex {
                         Row["CODICECONTRATTO"] = cus.codiceContratto;
                         Row["numeroPolizza"] = cus.numeroPolizza;
                         Row["Rubricato"] = cus.Rubricato;
-                        if ((cus.CustodiaGaranzia != "")|| (cus.CustodiaGaranzia != null))
+                        if ((cus.CustodiaGaranzia != null) && (cus.CustodiaGaranzia != ""))
                             Row["CustodiaGaranzia"] = cus.CustodiaGaranzia;
                         Row["tipoProdotto"] = cus.tipoProdotto;
                         Row["codiceInterno"] = cus.codiceInterno;
@@ -194,7 +194,7 @@ namespace CalveBex {
                         Row["pctTitoloCollegato"] = cus.pctTitoloCollegato;
                         Row["pctDescrizionteTitoloCollegato"] = cus.pctDescrizionteTitoloCollegato;
 
-                        if ((cus.isin != "")||(cus.isin != null))
+                        if ((cus.isin != null) && (cus.isin != ""))
                             Row["isin"] = cus.isin;
                         Row["quote"] = cus.quote;
                         Row["prezzo"] = cus.prezzo;
@@ -334,7 +334,7 @@ namespace CalveBex {
                         Row["CODICECONTRATTO"] = cus.codiceContratto;
                         Row["numeroPolizza"] = cus.numeroPolizza;
                         Row["Rubricato"] = cus.Rubricato;
-                        if ((cus.CustodiaGaranzia != "") || (cus.CustodiaGaranzia != null))
+                        if ((cus.CustodiaGaranzia != null) && (cus.CustodiaGaranzia != ""))
                             Row["CustodiaGaranzia"] = cus.CustodiaGaranzia;
                         Row["tipoProdotto"] = cus.tipoProdotto;
                         Row["codiceInterno"] = cus.codiceInterno;
@@ -364,6 +364,17 @@ namespace CalveBex {
                         Row["valore"] = cus.valore;
                         result.Rows.Add(Row);
                     }
+                }
+                else
+                {
+                    if (tuttiContrattiSintesi.info.errors[0].codiceErrore == 50)
+                    {
+                        Exception myCustomException = new Exception();
+                        myCustomException.Data.Add("CodiceErrore", 50);
+                        throw new Exception(tuttiContrattiSintesi.info.errors[0].messaggioPerUtenteFinale, myCustomException);
+                    }
+                    else
+                        throw new Exception(tuttiContrattiSintesi.info.errors[0].messaggioPerUtenteFinale);
                 }
             }
             catch (Exception ex)
@@ -758,19 +769,7 @@ namespace CalveBex {
 
         private bool VerifyServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
-            if (sslPolicyErrors == System.Net.Security.SslPolicyErrors.None)
-                return true;
-            if (sslPolicyErrors != System.Net.Security.SslPolicyErrors.RemoteCertificateChainErrors || chain == null)
-                return false;
-            bool soloScadenza = false;
-            foreach (System.Security.Cryptography.X509Certificates.X509ChainStatus cs in chain.ChainStatus)
-            {
-                if ((cs.Status & ~System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.NotTimeValid) != System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.NoError)
-                    return false;
-                if ((cs.Status & System.Security.Cryptography.X509Certificates.X509ChainStatusFlags.NotTimeValid) != 0)
-                    soloScadenza = true;
-            }
-            return soloScadenza;
+            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
     }
     
