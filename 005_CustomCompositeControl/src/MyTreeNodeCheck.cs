@@ -63,7 +63,6 @@ public class MyTreeNodeCheck :
 		stateCheck = check;
 		NodeKey = idSezione;
 		_idtreeview = _id;
-		// Null from the three-argument path makes the check below true and renders an empty src.
 		preImage = image;
 		CssClassName = css;
 		noparentbehaviour = _noparentbehaviour;
@@ -92,8 +91,8 @@ public class MyTreeNodeCheck :
 	/// </summary>
 	protected override void RenderPreText(HtmlTextWriter writer)
 	{
-		// Nodes made without an image have a null _preImage, which still passes this check.
-		if (_preImage != "")
+		// Nodes made without an image have a null or empty _preImage and render no img.
+		if (!String.IsNullOrEmpty(_preImage))
 		{
 			writer.AddAttribute("src", _preImage);
 			writer.RenderBeginTag(HtmlTextWriterTag.Img);

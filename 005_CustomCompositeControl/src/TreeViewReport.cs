@@ -133,7 +133,7 @@ public class TreeViewReport : TreeView, INamingContainer
 
 	/// <summary>
 	/// Only level-0 nodes get a real number, used for the client toggle script. TipoControllo.Image
-	/// falls through and gives null.
+	/// is a checkbox node showing its image.
 	/// </summary>
 	private TreeNode getTreeNodeType(CustomDataItem _item, int nodo)
 	{
@@ -144,6 +144,7 @@ public class TreeViewReport : TreeView, INamingContainer
 				node = new MyTreeNodeRoot(this.ID, _item.Descrizione, nodo, _item.SezionePersonalizzata, _item.IsMandatory, _item.IsDefault, _item.IdSezione, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
 				break;
 			case TipoControllo.CheckBox:
+			case TipoControllo.Image:
 				node = new MyTreeNodeCheck(this.ID, _item.Descrizione, _item.NomeControlloGruppo, _item.SezionePersonalizzata, _item.IsMandatory, _item.IsDefault, _item.IdSezione, _item.Image, _item.CSSClassName, _item.NoParentBehaviour, _item.IsSectionPrinting, _item.NoCheckedByParent);
 				break;
 			case TipoControllo.Label:

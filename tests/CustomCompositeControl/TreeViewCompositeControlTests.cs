@@ -1,7 +1,9 @@
+using System;
 using System.Collections;
 using System.Data;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Web;
 using System.Web.UI;
 using CustomCompositeControl;
 using Xunit;
@@ -126,6 +128,63 @@ namespace BackEnd.Tests.CustomCompositeControl
         static object Chiave(object node)
         {
             return ((IDictionaryEnumerator)node).Key;
+        }
+
+        // A page that binds the tree only on its first request, keeping its state between requests.
+        class PaginaSezioni : Page
+        {
+            static object stato;
+            TreeViewCompositeControl tree = new TreeViewCompositeControl { ID = "Sezioni" };
+
+            protected override void OnInit(EventArgs e)
+            {
+                base.OnInit(e);
+                RegisterViewStateHandler();
+                Controls.Add(tree);
+            }
+
+            protected override void OnLoad(EventArgs e)
+            {
+                base.OnLoad(e);
+                if (!IsPostBack)
+                {
+                    tree.DataSource = Sezioni(new object[] { "Portafoglio", "100", 0, 0, false, false, true }, new object[] { "Sintesi", "110", 1, 1, false, false, true });
+                    tree.DataBind();
+                }
+            }
+
+            protected override void SavePageStateToPersistenceMedium(object s) { stato = s; }
+            protected override object LoadPageStateFromPersistenceMedium() { return stato; }
+
+            public static string Richiesta(string query)
+            {
+                StringWriter sw = new StringWriter();
+                new PaginaSezioni().ProcessRequest(new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/tree/Default.aspx", query), new HttpResponse(sw)));
+                return sw.ToString();
+            }
+        }
+
+        [Fact]
+        public void APostbackThatDoesNotBindAgainRendersTheStoredSections()
+        {
+            Assert.Contains("type=\"checkbox\"", Input(PaginaSezioni.Richiesta(""), "110"));
+
+            string html = PaginaSezioni.Richiesta("__VIEWSTATE=");
+
+            Assert.Contains("type=\"checkbox\"", Input(html, "100"));
+            Assert.Contains("type=\"checkbox\"", Input(html, "110"));
+        }
+
+        [Fact]
+        public void AnImageSectionIsACheckboxWithItsImage()
+        {
+            TreeViewReport report = new TreeViewReport("MyTreeView1");
+            report.CreateTreeView(new[] {
+                new CustomDataItem { Descrizione = "Portafoglio", IdSezione = "100", TipoControllo = TipoControllo.MenuRoot },
+                new CustomDataItem { Descrizione = "Grafico", IdSezione = "101", Livello = 1, TipoControllo = TipoControllo.Image, Image = "images/grafico.png" } });
+
+            Assert.Equal("101", Chiave(report.Nodes[0].ChildNodes[0]));
+            Assert.Equal("images/grafico.png", ((MyTreeNodeCheck)report.Nodes[0].ChildNodes[0]).preImage);
         }
     }
 }

@@ -114,6 +114,8 @@ namespace CustomCompositeControl
 			// With null data no tree is added and nothing renders.
 			if (retrievedData != null)
 			{
+				// A new bind replaces the tree built before.
+				this.Controls.Clear();
 				//Create the TreeView
 				TreeViewReport _treeview = new TreeViewReport(_idTreeView);
 				_treeview.RootNodeStyle.CssClass = _cssclass;
@@ -125,7 +127,15 @@ namespace CustomCompositeControl
 				//Aggiunta TreeView alla collezione di controlli
 				//da renderizzare con il metodo physical Add
 				this.Controls.Add(_treeview);
+				ChildControlsCreated = true;
 			}
+		}
+
+		// On a postback that does not bind again, the tree is rebuilt from the stored rows.
+		protected override void CreateChildControls()
+		{
+			if (RetrievedDataPostBack != null)
+				PerformDataBinding(RetrievedDataPostBack);
 		}
 
 		#endregion //OVERLOADED METHODS
