@@ -11,17 +11,20 @@ namespace ISelect_frame2
         public static Dictionary<string, string> getTabellaCodici()
         {
 
-            if (tabellaCodici.Count == 0)
+            lock (tabellaCodici)
             {
-                tabellaCodici.Add("AZUS", "AZUS_96895");
-                tabellaCodici.Add("AZEU", "AZEU_97036");
-                tabellaCodici.Add("AZEM", "AZEM_97028");
-                tabellaCodici.Add("MNEU", "MNEU_96889");
-                tabellaCodici.Add("OBGVEUBR", "OBGVEUBR_97009");
-                tabellaCodici.Add("OBGVEUML", "OBGVEUML_97015");
-                tabellaCodici.Add("OBCPEU", "OBCPEU_96912");
-                tabellaCodici.Add("OBPSEM", "OBPSEM_97071");
+                if (tabellaCodici.Count == 0)
+                {
+                    tabellaCodici.Add("AZUS", "AZUS_96895");
+                    tabellaCodici.Add("AZEU", "AZEU_97036");
+                    tabellaCodici.Add("AZEM", "AZEM_97028");
+                    tabellaCodici.Add("MNEU", "MNEU_96889");
+                    tabellaCodici.Add("OBGVEUBR", "OBGVEUBR_97009");
+                    tabellaCodici.Add("OBGVEUML", "OBGVEUML_97015");
+                    tabellaCodici.Add("OBCPEU", "OBCPEU_96912");
+                    tabellaCodici.Add("OBPSEM", "OBPSEM_97071");
 
+                }
             }
 
             return tabellaCodici;
@@ -31,18 +34,21 @@ namespace ISelect_frame2
         public static Dictionary<string, string> getReverseTabellaCodici()
         {
 
-            if (tabellaCodiciReverse.Count == 0)
+            lock (tabellaCodiciReverse)
             {
+                if (tabellaCodiciReverse.Count == 0)
+                {
 
-                tabellaCodiciReverse.Add("AZUS_96895" , "AZUS");
-                tabellaCodiciReverse.Add("AZEU_97036" , "AZEU");
-                tabellaCodiciReverse.Add("AZEM_97028" , "AZEM");
-                tabellaCodiciReverse.Add("MNEU_96889" , "MNEU");
-                tabellaCodiciReverse.Add("OBGVEUBR_97009" , "OBGVEUBR");
-                tabellaCodiciReverse.Add("OBGVEUML_97015" , "OBGVEUML");
-                tabellaCodiciReverse.Add("OBCPEU_96912" , "OBCPEU");
-                tabellaCodiciReverse.Add("OBPSEM_97071" , "OBPSEM");
+                    tabellaCodiciReverse.Add("AZUS_96895" , "AZUS");
+                    tabellaCodiciReverse.Add("AZEU_97036" , "AZEU");
+                    tabellaCodiciReverse.Add("AZEM_97028" , "AZEM");
+                    tabellaCodiciReverse.Add("MNEU_96889" , "MNEU");
+                    tabellaCodiciReverse.Add("OBGVEUBR_97009" , "OBGVEUBR");
+                    tabellaCodiciReverse.Add("OBGVEUML_97015" , "OBGVEUML");
+                    tabellaCodiciReverse.Add("OBCPEU_96912" , "OBCPEU");
+                    tabellaCodiciReverse.Add("OBPSEM_97071" , "OBPSEM");
 
+                }
             }
 
             return tabellaCodiciReverse;

@@ -17,7 +17,14 @@ namespace ISelect_frame2
         private string retePB;
 
 
-        private DateTime timeStamp;
+        private DateTime timeStampAsset;
+        private DateTime timeStampValute;
+        private DateTime timeStampProdotti;
+
+        // richiesta (input e orizzonte) di ciascun risultato in cache
+        private string chiaveAsset;
+        private string chiaveValute;
+        private string chiaveProdotti;
 
         private ISelect.AssetsCorrelationOutput assetCorrelation;
         private ISelect.CurrenciesCorrelationOutput currenciesCorrelation;
@@ -33,7 +40,6 @@ namespace ISelect_frame2
             this.codicePB = codicePB;
             this.retePB = retePB;
 
-            this.timeStamp = DateTime.Now;
             this.ws = new Correlations();
 
             // recupero il flag di preauthenticate
@@ -105,7 +111,9 @@ namespace ISelect_frame2
 
             ISelect.AssetsCorrelationOutput result = null;
 
-            if (assetCorrelation != null && DateTime.Now.Subtract(timeStamp).TotalMinutes < TIMEOUT_TIMESTAMP)
+            string chiave = timeHorizon + ";" + String.Join(";", input.Select(asi => asi.CodeAsset));
+
+            if (assetCorrelation != null && chiave == chiaveAsset && DateTime.Now.Subtract(timeStampAsset).TotalMinutes < TIMEOUT_TIMESTAMP)
                 return assetCorrelation;
 
             ISelect.Asset[] asset = new ISelect.Asset[input.Length];
@@ -123,6 +131,8 @@ namespace ISelect_frame2
             result = ws.getAssetsCorrelation(Encryption(), asset, timeHorizon, true);
 
             this.assetCorrelation = result;
+            this.chiaveAsset = chiave;
+            this.timeStampAsset = DateTime.Now;
 
             return result;
         }
@@ -132,17 +142,28 @@ namespace ISelect_frame2
 
             ISelect.CurrenciesCorrelationOutput result = null;
 
-            if (currenciesCorrelation != null && DateTime.Now.Subtract(timeStamp).TotalMinutes < TIMEOUT_TIMESTAMP)
+            string chiave = timeHorizon + ";" + String.Join(";", input.Select(cur => cur.currency));
+
+            if (currenciesCorrelation != null && chiave == chiaveValute && DateTime.Now.Subtract(timeStampValute).TotalMinutes < TIMEOUT_TIMESTAMP)
                 return currenciesCorrelation;
+
+            ISelect.Currency[] valute = new ISelect.Currency[input.Length];
+
+            int i = 0;
 
             foreach(Currency cur in input)
             {
-                cur.currency = tabellaCodiciValuta[cur.currency];
+                Currency c = new Currency();
+                c.currency = tabellaCodiciValuta[cur.currency];
+
+                valute[i++] = c;
             }
 
-            result = ws.getCurrenciesCorrelation(Encryption(), input, timeHorizon, true);
+            result = ws.getCurrenciesCorrelation(Encryption(), valute, timeHorizon, true);
 
             this.currenciesCorrelation = result;
+            this.chiaveValute = chiave;
+            this.timeStampValute = DateTime.Now;
 
             return result;
         }
@@ -152,26 +173,27 @@ namespace ISelect_frame2
 
             ISelect.ProductsCorrelationOutput result = null;
 
-            if (productsCorrelation != null && DateTime.Now.Subtract(timeStamp).TotalMinutes < TIMEOUT_TIMESTAMP)
+            string chiave = timeHorizon + ";" + String.Join(";", input.Select(p => p.productCode + "|" + (p.productTypesSpecified ? p.productTypes.ToString() : "") + "|" + p.currency));
+
+            if (productsCorrelation != null && chiave == chiaveProdotti && DateTime.Now.Subtract(timeStampProdotti).TotalMinutes < TIMEOUT_TIMESTAMP)
                 return productsCorrelation;
 
             result = ws.getProductsCorrelation(Encryption(), input, timeHorizon, true);
 
             this.productsCorrelation = result;
+            this.chiaveProdotti = chiave;
+            this.timeStampProdotti = DateTime.Now;
 
             return result;
         }
 
         private string Encryption()
         {
-            this.timeStamp = DateTime.Now;
             string timestamp = DateTime.Now.ToString("yyyyMMddHHmmss");
 
             string user = this.retePB == "F" ? "R" : "P";
 
             user += this.codicePB;
-
-            user = "P000001";
 
             string input = timestamp + "_" + user;
 
@@ -184,7 +206,7 @@ namespace ISelect_frame2
                 rijndaelAlg.BlockSize = 128;
                 rijndaelAlg.KeySize = 256;
                 rijndaelAlg.Padding = PaddingMode.PKCS7;
-                key = Encoding.ASCII.GetBytes("AES256_KEY_PLACEHOLDER_32_BYTES!");
+                key = Encoding.ASCII.GetBytes(ConfigurationManager.AppSettings["chiaveISelect"]);
                 IV = Encoding.ASCII.GetBytes("FFFFFFFFFFFFFFFF");
                 rijndaelAlg.Key = key;
 

@@ -152,7 +152,7 @@ namespace ISelect_frame2
                     rijndaelAlg.BlockSize = 128;
                     rijndaelAlg.KeySize = 256;
                     rijndaelAlg.Padding = PaddingMode.PKCS7;
-                    key = Encoding.ASCII.GetBytes("AES256_KEY_PLACEHOLDER_32_BYTES!");
+                    key = Encoding.ASCII.GetBytes(ConfigurationManager.AppSettings["chiaveISelect"]);
                     IV = Encoding.ASCII.GetBytes("FFFFFFFFFFFFFFFF");
                     rijndaelAlg.Key = key;
 

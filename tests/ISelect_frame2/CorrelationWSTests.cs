@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
 using ISelect_frame2;
 using ISelect_frame2.ISelect;
 using Xunit;
@@ -60,14 +63,37 @@ namespace BackEnd.Tests.ISelect_frame2
         [Fact]
         public void RepeatWithinTenMinutesIsServedFromCacheThenAskedAgain()
         {
-            AssetsCorrelationOutput prima = ws.getAssetCorrelation(new[] { new AssetInput { CodeAsset = "AZEM" } }, TimeHorizon._6M);
+            AssetsCorrelationOutput prima = ws.getAssetCorrelation(new[] { new AssetInput { CodeAsset = "AZUS" } }, TimeHorizon._3Y);
             Assert.Same(prima, ws.getAssetCorrelation(new[] { new AssetInput { CodeAsset = "AZUS" } }, TimeHorizon._3Y));
 
-            typeof(CorrelationWS).GetField("timeStamp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ws, DateTime.Now.AddMinutes(-11));
+            typeof(CorrelationWS).GetField("timeStampAsset", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ws, DateTime.Now.AddMinutes(-11));
             AssetsCorrelationOutput dopo = ws.getAssetCorrelation(new[] { new AssetInput { CodeAsset = "AZUS" } }, TimeHorizon._3Y);
 
             Assert.NotSame(prima, dopo);
             Assert.Equal("AZUS_96895", dopo.correlations.Single().firstCode);
+        }
+
+        [Fact]
+        public void AnotherRequestWithinTenMinutesIsAskedToTheService()
+        {
+            ws.getAssetCorrelation(new[] { new AssetInput { CodeAsset = "AZEM" } }, TimeHorizon._6M);
+
+            AssetsCorrelationOutput altra = ws.getAssetCorrelation(new[] { new AssetInput { CodeAsset = "AZUS" } }, TimeHorizon._3Y);
+
+            Assert.Equal("AZUS_96895", altra.correlations.Single().firstCode);
+        }
+
+        [Fact]
+        public void TheTokenCarriesTheBankersUser()
+        {
+            string token = (string)typeof(CorrelationWS).GetMethod("Encryption", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new CorrelationWS("000042", "F"), null);
+
+            using (Rijndael aes = Rijndael.Create())
+            {
+                byte[] cifrato = Convert.FromBase64String(token);
+                ICryptoTransform decifra = aes.CreateDecryptor(Encoding.ASCII.GetBytes(ConfigurationManager.AppSettings["chiaveISelect"]), Encoding.ASCII.GetBytes("FFFFFFFFFFFFFFFF"));
+                Assert.EndsWith("_R000042", Encoding.UTF8.GetString(decifra.TransformFinalBlock(cifrato, 0, cifrato.Length)));
+            }
         }
 
         [Fact]
