@@ -557,8 +557,8 @@ public partial class Galririx
             // A missing position key is sent as "0".
             ptfProdotto.descrizione = rw["CHIAVEPOSIZIONE"] == DBNull.Value ? "0" : rw["CHIAVEPOSIZIONE"].ToString();
 
-            // The lookup uses the static client fields. These must be set before this runs, and
-            // since they are static they are shared by all requests in the process.
+            // The lookup uses the static client fields. These must be set before this runs; each
+            // thread has its own, so requests built at the same time do not share them.
             ChiaveCliente chiavePost = new ChiaveCliente();
             chiavePost.codiceAgente = codiceAgente;
             chiavePost.codicefiscale = codiceFiscale;

@@ -87,8 +87,8 @@ public partial class Galririx
                 _codiceApplicazione = dtRichiesta.ExtendedProperties["CODICEAPPLICAZIONE"].ToString();
             if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB"))
                 VersioneSimpb = Int32.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
-            // These assign the class-level static fields, not locals, so their values are shared
-            // with the other builders in this class.
+            // These assign the class-level static fields, not locals; when a property is absent
+            // they keep what CreaRichiesta set for this request (0, no household).
             if (dtRichiesta.ExtendedProperties.Contains("CHIAVECLIENTEPB"))
                 chiaveclientepb = Int32.Parse(dtRichiesta.ExtendedProperties["CHIAVECLIENTEPB"].ToString());
             if (dtRichiesta.ExtendedProperties.Contains("CHIAVENUCLEO"))
@@ -712,15 +712,17 @@ public partial class Galririx
     }
 
     /// <summary>
-    /// These static fields are shared by every call and every thread. Section 21 writes most of
-    /// them on each call.
+    /// These static fields are shared by every call on the same thread, and each thread has its
+    /// own, so requests built at the same time do not see each other's. CreaRichiesta clears the
+    /// client and household keys and the builders that use the codes clear them, so a request
+    /// never takes a value of the previous one.
     /// </summary>
-    private static string codiceAgente;
-    private static string codiceRete;
-    private static string codiceFiscale;
-    private static string codiceApplicazione;
-    private static int versioneDBSimpb;
-    private static int chiaveclientepb;
-    private static int? chiavenucleo;
+    [ThreadStatic] private static string codiceAgente;
+    [ThreadStatic] private static string codiceRete;
+    [ThreadStatic] private static string codiceFiscale;
+    [ThreadStatic] private static string codiceApplicazione;
+    [ThreadStatic] private static int versioneDBSimpb;
+    [ThreadStatic] private static int chiaveclientepb;
+    [ThreadStatic] private static int? chiavenucleo;
 }
 }

@@ -107,6 +107,10 @@ public partial class Galririx
             // The static asset table is rebuilt on every request, so each request starts from a
             // fresh table.
             DettaglioAsset = initializeTabellaAsset();
+            // The builders set the client and household keys only when the request's table
+            // carries them, so a request without them must not keep the previous request's.
+            chiaveclientepb = 0;
+            chiavenucleo = null;
             // list[0] selects the request kind; the remaining positions depend on the kind and on
             // list[1], and each DataTable or DataRow cast throws if a caller puts something else
             // there.
@@ -290,8 +294,8 @@ public partial class Galririx
             // Int32.Parse throws if the property is present but not a whole number.
             if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB"))
                 versioneDBSimpb = Int32.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
-            // chiaveclientepb is the static field, not a local, so when the property is absent it
-            // keeps the value from an earlier request.
+            // chiaveclientepb is the static field, not a local; when the property is absent it
+            // keeps the 0 that CreaRichiesta set for this request.
             if (dtRichiesta.ExtendedProperties.Contains("CHIAVECLIENTEPB"))
                 chiaveclientepb = Int32.Parse(dtRichiesta.ExtendedProperties["CHIAVECLIENTEPB"].ToString());
 
@@ -495,8 +499,8 @@ public partial class Galririx
                 codiceApplicazione = dtRichiesta.ExtendedProperties["CODICEAPPLICAZIONE"].ToString();
             if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB"))
                 versioneDBSimpb = Int32.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
-            // As in the base method, this sets the static client key and keeps the previous value
-            // when the property is missing.
+            // As in the base method, this sets the static client key, which stays 0 for this
+            // request when the property is missing.
             if (dtRichiesta.ExtendedProperties.Contains("CHIAVECLIENTEPB"))
                 chiaveclientepb = Int32.Parse(dtRichiesta.ExtendedProperties["CHIAVECLIENTEPB"].ToString());
 
