@@ -612,7 +612,10 @@ public partial class Galririx
             ptfProdottoASul.descrizione = rw["CHIAVEPOSIZIONE"] == DBNull.Value ? "0" : rw["CHIAVEPOSIZIONE"].ToString();
             saldo = new saldoType();
             if (rw["VALORESINTESI"] == DBNull.Value || (double)rw["VALORESINTESI"] == 0)
-                saldo.valore = Convert.ToDouble(rw["CONTROVALORE"].ToString());
+            {
+                if (rw["CONTROVALORE"] != DBNull.Value)
+                    saldo.valore = Convert.ToDouble(rw["CONTROVALORE"].ToString());
+            }
             else
                 saldo.valore = Convert.ToDouble(rw["VALORESINTESI"].ToString());
             if (rw["CONTROVALORE"] != DBNull.Value)

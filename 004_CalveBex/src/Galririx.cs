@@ -224,9 +224,12 @@ public partial class Galririx
                             // A null or zero synthesis value falls back to the market value. For
                             // example, VALORESINTESI 0 and CONTROVALORE 1500 give valore 1500 and
                             // valoreCtv 1500. The cast requires VALORESINTESI to be typed double.
-                            // If both values are null, the conversion of an empty string throws.
+                            // If both values are null, valore stays 0.
                             if (dr["VALORESINTESI"] == DBNull.Value || (double)dr["VALORESINTESI"] == 0)
-                                SezioneAUM.valore = Convert.ToDouble(dr["CONTROVALORE"].ToString());
+                            {
+                                if (dr["CONTROVALORE"] != DBNull.Value)
+                                    SezioneAUM.valore = Convert.ToDouble(dr["CONTROVALORE"].ToString());
+                            }
                             else
                                 SezioneAUM.valore = Convert.ToDouble(dr["VALORESINTESI"].ToString());
 

@@ -588,7 +588,10 @@ public partial class Galririx
                             /* si prende il valore della sintesi se presente, altrimenti il controvalore */
 
                             if (dr["VALORESINTESI"] == DBNull.Value || (double)dr["VALORESINTESI"]==0)
-                                oSaldoType.valore = Convert.ToDouble(dr["CONTROVALORE"].ToString());
+                            {
+                                if (dr["CONTROVALORE"] != DBNull.Value)
+                                    oSaldoType.valore = Convert.ToDouble(dr["CONTROVALORE"].ToString());
+                            }
                             else
                                 oSaldoType.valore = Convert.ToDouble(dr["VALORESINTESI"].ToString());
 
