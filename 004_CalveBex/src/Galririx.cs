@@ -450,8 +450,8 @@ public partial class Galririx
                         Aggregato AggregatoPtf = new Aggregato();
 
 
-                        // A blank project name is labelled "Progetto Investimento". Rows are then
-                        // matched against that label, not against the blank name.
+                        // A blank project name is labelled "Progetto Investimento"; rows are
+                        // matched against the project name itself, so the blank one too.
                         if (dr["NOME_PROGETTO"].ToString() != "")
                             childPtf.descrizione = dr["NOME_PROGETTO"].ToString();
                         else
@@ -459,7 +459,7 @@ public partial class Galririx
 
                         foreach (DataRowView dr2 in dvw)
                         {
-                            if (childPtf.descrizione.ToUpper().Trim() == dr2["NOME_PROGETTO"].ToString().ToUpper().Trim())
+                            if (dr["NOME_PROGETTO"].ToString().ToUpper().Trim() == dr2["NOME_PROGETTO"].ToString().ToUpper().Trim())
                             {
                                 // A non-empty synthesis type overrides the raw type. It is
                                 // normalised to upper case so it can be compared with the
