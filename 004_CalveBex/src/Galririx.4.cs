@@ -64,9 +64,8 @@ public partial class Galririx
                 strSelect.Append(dr["codiceContratto"].ToString());
                 strSelect.Append("%') and ");
 
-                // Each product family matches on a different set of keys. For a family not listed
-                // below, the filter ends in a dangling "and", so Select throws on the incomplete
-                // expression.
+                // Each product family matches on a different set of keys. A family not listed
+                // below has no keys to match on, so it fills no position.
                 switch (dr["TIPOPRODOTTO"].ToString())
                 {
                     case "FI":
@@ -147,6 +146,10 @@ public partial class Galririx
                         strSelect.Append(dr["codiceInterno"].ToString());
                         strSelect.Append("' ");
                         if (dr["codiceInterno"].ToString() == "") strSelect.Append(" OR CodiceInterno is null ) "); else strSelect.Append(" ) ");
+                        break;
+
+                    default:
+                        strSelect.Append("false");
                         break;
                 }
 
