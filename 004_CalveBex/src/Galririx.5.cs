@@ -104,11 +104,17 @@ public partial class Galririx
                 dtRichiesta.Rows.Remove(dr);
             }
 			
+            // The distinct values above differ also by case and spaces; each subgroup is built
+            // once, under its first value.
+            List<string> sottogruppiFatti = new List<string>();
             foreach (DataRow dr1 in distSottogruppo.Rows)
             {
                 objPtf = new ptfType();
                 objPtf.descrizione = dr1["SOTTOGRUPPO"].ToString();
                 codicesottogr = dr1["SOTTOGRUPPO"].ToString().Trim().ToUpper();
+                if (sottogruppiFatti.Contains(codicesottogr))
+                    continue;
+                sottogruppiFatti.Add(codicesottogr);
 
                 foreach (DataRow dr2 in dtRichiesta.Rows)
                 {
