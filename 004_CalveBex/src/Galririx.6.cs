@@ -644,17 +644,17 @@ public partial class Galririx
         if (!(drProdotto["disinvesti"] == DBNull.Value))
             disinvestiAux = Convert.ToDouble(drProdotto["disinvesti"]);
 
-        // When both are positive, the disinvestment check runs second and wins, so the flag is
-        // false.
+        // When both are positive, the larger one gives the direction, so the flag follows the
+        // net amount.
         if (investiAux > 0)
             dtOperazione.aggiuntivoLiquidazione = true;
 
-        if (disinvestiAux > 0)
+        if (disinvestiAux > investiAux)
             dtOperazione.aggiuntivoLiquidazione = false;
 
         dtOperazione.codicesottoProdotto = string.Empty;
         // Only the size of the net amount is sent, and its direction is carried by the flag. For
-        // example, investi 1000 and disinvesti 300 give an amount of 700 with the flag false. When
+        // example, investi 1000 and disinvesti 300 give an amount of 700 with the flag true. When
         // both are zero, the amount is 0 and the flag keeps its default.
         dtOperazione.importo = Math.Abs(investiAux - disinvestiAux);
         dtOperazione.isinFittizio = string.Empty;
