@@ -18,8 +18,9 @@ public partial class Galririx
     /// Builds the value-at-risk request from the holdings table, one aggregate per distinct
     /// intermediary under a single root named "PRODOTTI". The client-key values are read from the
     /// table's extended properties; any that are missing keep their empty or zero default. Any
-    /// failure is rethrown with this method's name added to the message, but the original
-    /// exception's inner exception is passed on in place of the original exception itself.
+    /// failure is rethrown with this method's name added to the message; the original
+    /// exception's inner exception (a service's error code) is passed on, or else the original
+    /// exception itself.
     /// </summary>
     private static messaggioType CreaRichiestaVaRPortafoglioSezioneS102(DataTable dtRichiesta)
     {
@@ -286,7 +287,7 @@ public partial class Galririx
         }
         catch (Exception exc)
         {
-            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS102", exc.InnerException);
+            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS102", exc.InnerException ?? exc);
         }
         return richiestAux102;
     }
@@ -526,7 +527,7 @@ public partial class Galririx
         }
         catch (Exception exc)
         {
-            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS120", exc.InnerException);
+            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS120", exc.InnerException ?? exc);
         }
         return richiestAux120;
     }

@@ -307,8 +307,9 @@ public partial class Galririx
         catch (Exception e)
         {
             // The method and class names are appended to the message, so callers can tell which
-            // builder failed.
-            throw new Exception(e.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione56_BisCC", e.InnerException);
+            // builder failed. The inner exception carries a service's error code on to the caller;
+            // without one, the exception itself is passed on.
+            throw new Exception(e.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione56_BisCC", e.InnerException ?? e);
         }
 
         return messaggio;

@@ -19,7 +19,7 @@ namespace CalveBex
         /// Builds the portfolio risk request: one child portfolio per order row, named by its ID,
         /// with one or more balances each, all grouped under a parent portfolio described as
         /// "TOTALE". Any failure is rethrown as a plain Exception carrying the original message and
-        /// the original inner exception, so the original stack trace is lost.
+        /// the original inner exception (a service's error code), or else the original exception.
         /// </summary>
         private static messaggioType CreaRichiestaVaRPortafoglioSezione73(System.Data.DataTable    dtRichiesta,
                                                                           System.Data.DataTable dtContrattiSintesiPerCliente
@@ -453,7 +453,7 @@ namespace CalveBex
             catch (Exception err)
             {
                 throw new Exception(err.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione73",
-                     err.InnerException);
+                     err.InnerException ?? err);
             }
 
             return messaggioType;
