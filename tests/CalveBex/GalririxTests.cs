@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Web;
 using global::CalveBex;
 using DataAccessLayer;
@@ -136,6 +137,85 @@ namespace BackEnd.Tests.CalveBex
             ptfType[] ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S21", posizioni, null));
 
             Assert.Equal(new[] { "XF0000000011", "LU0000000022" }, ptf[0].aggregato[0].aggregato[0].saldo.Select(s => s.chiave.codiceAdeguatezza));
+        }
+
+        [Fact]
+        public void ARequestWithoutClientOrHouseholdKeyAsksForTheClientOfItsCodesNotThePreviousOne()
+        {
+            // an earlier request for a household of another client (the trust mandate 1002)
+            DataTable altro = Posizioni(new object[] { "INV", "FI", "100200", "1", "", "", "FA", "IT0003128367", "", "", 10000, 10250 });
+            altro.ExtendedProperties["CHIAVECLIENTEPB"] = "1002";
+            altro.ExtendedProperties["CHIAVENUCLEO"] = "7";
+            Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", altro, null, ContiCorrenti().Clone());
+            DataTable posizioni = Posizioni(new object[] { "RIS", "ASUL", "200001", "4", "", "", "ULMX", "", "", "", 18000, 18450.3 });
+            posizioni.ExtendedProperties["CODICEAGENTE"] = "PB0042";
+            posizioni.ExtendedProperties["CODICEFISCALE"] = "RSSMRA70A01H501U";
+
+            ptfType[] ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", posizioni, null, ContiCorrenti().Clone()));
+
+            Assert.Equal(new[] { "XF0000000011", "LU0000000022" }, ptf[0].aggregato[0].aggregato[0].saldo.Select(s => s.chiave.codiceAdeguatezza));
+        }
+
+        [Fact]
+        public void TwoRequestsBuiltAtTheSameTimeKeepTheirOwnClient()
+        {
+            DataTable altro = Posizioni(new object[] { "INV", "FI", "100200", "1", "", "", "FA", "IT0003128367", "", "", 10000, 10250 });
+            altro.ExtendedProperties["CHIAVECLIENTEPB"] = "1002";
+            DataTable posizioni = Posizioni(new object[] { "RIS", "ASUL", "200001", "4", "", "", "ULMX", "", "", "", 18000, 18450.3 });
+            posizioni.ExtendedProperties["CHIAVECLIENTEPB"] = "1001";
+            // another client's request is built on another thread while this one is half done
+            posizioni.Columns.CollectionChanged += (o, e) =>
+            {
+                if (((DataColumn)e.Element).ColumnName != "TIPOPRODOTTOSINTESI") return;
+                Thread t = new Thread(() => Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", altro, null));
+                t.Start();
+                t.Join();
+            };
+
+            ptfType[] ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", posizioni, null));
+
+            Assert.Equal(new[] { "XF0000000011", "LU0000000022" }, ptf[0].aggregato[0].saldo.Select(s => s.chiave.codiceAdeguatezza));
+        }
+
+        [Fact]
+        public void APositionWithNeitherSummaryValueNorCountervalueIsSentAsZero()
+        {
+            object[] riga = { "RIS", "FI", "100209", "9", "", "", "FA", "IT0003128367", "", "", DBNull.Value, DBNull.Value };
+
+            ptfType s56 = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", Posizioni(riga), null)).Single();
+            ptfType s21 = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S21", Posizioni(riga), null)).Single();
+
+            Assert.Equal("TOTALEPATRIMONIOBF[RIS];TOTALE[RIS[9]]", Albero(s56) + ";" + Albero(s21));
+            Assert.Equal(new[] { 0.0, 0 }, new[] { s56.aggregato[0].saldo.Single().valore, s21.aggregato[0].aggregato[0].saldo.Single().valore });
+        }
+
+        [Fact]
+        public void S21PutsTheInvestmentsWithoutAProjectUnderTheirLabel()
+        {
+            DataTable posizioni = Posizioni(new object[] { "INV", "FI", "100200", "1", "", "", "FA", "IT0003128367", "", "", 10000, 10250 });
+
+            Assert.Equal("TOTALE[INV[Progetto Investimento[1]]]", Alberi("S21", posizioni, null));
+        }
+
+        [Fact]
+        public void ASummaryRowOfAnotherProductFamilyLeavesTheOthersTheirSummaryValue()
+        {
+            DataTable sintesi = Sintesi();
+            sintesi.Rows.Add("200001", "UL", "ULMX", "ULMX", "", "02/07/2021", 18450.3, 18450.3, 0, 0);
+            DataTable posizioni = Posizioni(new object[] { "INV", "FI", "100200", "1", "", "", "FA", "IT0003128367", "", "", 10000, 10250 });
+
+            ptfType ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S56", posizioni, sintesi)).Single();
+
+            Assert.Equal(10300, ptf.aggregato[0].saldo.Single().valore);
+        }
+
+        [Fact]
+        public void S44GroupsSubgroupsThatDifferOnlyByCaseOrSpacesOnce()
+        {
+            DataTable titoli = Tabella("SOTTOGRUPPO,TIPOPRODOTTO,ID,CONTRATTO,CODICEADEGUATEZZA,CODICEISIN,CODICEMAF,CODICESOTTOPRODOTTO,CODICEINTERNO", "CONTROVALORE",
+                new object[] { "Azioni", "TI", "T1", "500001", "", "IT0003128367", "", "", "", 5000 }, new object[] { "AZIONI ", "TI", "T2", "500002", "", "FR0010315770", "", "", "", 3000 });
+
+            Assert.Equal("TOTALETITOLI[Azioni[T1,T2]]", Alberi("S44", titoli, null));
         }
 
         [Fact]
