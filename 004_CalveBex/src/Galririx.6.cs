@@ -18,8 +18,9 @@ public partial class Galririx
     /// Builds the value-at-risk request from the holdings table, one aggregate per distinct
     /// intermediary under a single root named "PRODOTTI". The client-key values are read from the
     /// table's extended properties; any that are missing keep their empty or zero default. Any
-    /// failure is rethrown with this method's name added to the message, but the original
-    /// exception's inner exception is passed on in place of the original exception itself.
+    /// failure is rethrown with this method's name added to the message; the original
+    /// exception's inner exception (a service's error code) is passed on, or else the original
+    /// exception itself.
     /// </summary>
     private static messaggioType CreaRichiestaVaRPortafoglioSezioneS102(DataTable dtRichiesta)
     {
@@ -286,7 +287,7 @@ public partial class Galririx
         }
         catch (Exception exc)
         {
-            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS102", exc.InnerException);
+            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS102", exc.InnerException ?? exc);
         }
         return richiestAux102;
     }
@@ -526,7 +527,7 @@ public partial class Galririx
         }
         catch (Exception exc)
         {
-            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS120", exc.InnerException);
+            throw new Exception(exc.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS120", exc.InnerException ?? exc);
         }
         return richiestAux120;
     }
@@ -644,17 +645,17 @@ public partial class Galririx
         if (!(drProdotto["disinvesti"] == DBNull.Value))
             disinvestiAux = Convert.ToDouble(drProdotto["disinvesti"]);
 
-        // When both are positive, the disinvestment check runs second and wins, so the flag is
-        // false.
+        // When both are positive, the larger one gives the direction, so the flag follows the
+        // net amount.
         if (investiAux > 0)
             dtOperazione.aggiuntivoLiquidazione = true;
 
-        if (disinvestiAux > 0)
+        if (disinvestiAux > investiAux)
             dtOperazione.aggiuntivoLiquidazione = false;
 
         dtOperazione.codicesottoProdotto = string.Empty;
         // Only the size of the net amount is sent, and its direction is carried by the flag. For
-        // example, investi 1000 and disinvesti 300 give an amount of 700 with the flag false. When
+        // example, investi 1000 and disinvesti 300 give an amount of 700 with the flag true. When
         // both are zero, the amount is 0 and the flag keeps its default.
         dtOperazione.importo = Math.Abs(investiAux - disinvestiAux);
         dtOperazione.isinFittizio = string.Empty;

@@ -87,8 +87,8 @@ public partial class Galririx
                 _codiceApplicazione = dtRichiesta.ExtendedProperties["CODICEAPPLICAZIONE"].ToString();
             if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB"))
                 VersioneSimpb = Int32.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
-            // These assign the class-level static fields, not locals, so their values are shared
-            // with the other builders in this class.
+            // These assign the class-level static fields, not locals; when a property is absent
+            // they keep what CreaRichiesta set for this request (0, no household).
             if (dtRichiesta.ExtendedProperties.Contains("CHIAVECLIENTEPB"))
                 chiaveclientepb = Int32.Parse(dtRichiesta.ExtendedProperties["CHIAVECLIENTEPB"].ToString());
             if (dtRichiesta.ExtendedProperties.Contains("CHIAVENUCLEO"))
@@ -224,9 +224,12 @@ public partial class Galririx
                             // A null or zero synthesis value falls back to the market value. For
                             // example, VALORESINTESI 0 and CONTROVALORE 1500 give valore 1500 and
                             // valoreCtv 1500. The cast requires VALORESINTESI to be typed double.
-                            // If both values are null, the conversion of an empty string throws.
+                            // If both values are null, valore stays 0.
                             if (dr["VALORESINTESI"] == DBNull.Value || (double)dr["VALORESINTESI"] == 0)
-                                SezioneAUM.valore = Convert.ToDouble(dr["CONTROVALORE"].ToString());
+                            {
+                                if (dr["CONTROVALORE"] != DBNull.Value)
+                                    SezioneAUM.valore = Convert.ToDouble(dr["CONTROVALORE"].ToString());
+                            }
                             else
                                 SezioneAUM.valore = Convert.ToDouble(dr["VALORESINTESI"].ToString());
 
@@ -304,8 +307,9 @@ public partial class Galririx
         catch (Exception e)
         {
             // The method and class names are appended to the message, so callers can tell which
-            // builder failed.
-            throw new Exception(e.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione56_BisCC", e.InnerException);
+            // builder failed. The inner exception carries a service's error code on to the caller;
+            // without one, the exception itself is passed on.
+            throw new Exception(e.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione56_BisCC", e.InnerException ?? e);
         }
 
         return messaggio;
@@ -447,8 +451,8 @@ public partial class Galririx
                         Aggregato AggregatoPtf = new Aggregato();
 
 
-                        // A blank project name is labelled "Progetto Investimento". Rows are then
-                        // matched against that label, not against the blank name.
+                        // A blank project name is labelled "Progetto Investimento"; rows are
+                        // matched against the project name itself, so the blank one too.
                         if (dr["NOME_PROGETTO"].ToString() != "")
                             childPtf.descrizione = dr["NOME_PROGETTO"].ToString();
                         else
@@ -456,7 +460,7 @@ public partial class Galririx
 
                         foreach (DataRowView dr2 in dvw)
                         {
-                            if (childPtf.descrizione.ToUpper().Trim() == dr2["NOME_PROGETTO"].ToString().ToUpper().Trim())
+                            if (dr["NOME_PROGETTO"].ToString().ToUpper().Trim() == dr2["NOME_PROGETTO"].ToString().ToUpper().Trim())
                             {
                                 // A non-empty synthesis type overrides the raw type. It is
                                 // normalised to upper case so it can be compared with the
@@ -712,15 +716,17 @@ public partial class Galririx
     }
 
     /// <summary>
-    /// These static fields are shared by every call and every thread. Section 21 writes most of
-    /// them on each call.
+    /// These static fields are shared by every call on the same thread, and each thread has its
+    /// own, so requests built at the same time do not see each other's. CreaRichiesta clears the
+    /// client and household keys and the builders that use the codes clear them, so a request
+    /// never takes a value of the previous one.
     /// </summary>
-    private static string codiceAgente;
-    private static string codiceRete;
-    private static string codiceFiscale;
-    private static string codiceApplicazione;
-    private static int versioneDBSimpb;
-    private static int chiaveclientepb;
-    private static int? chiavenucleo;
+    [ThreadStatic] private static string codiceAgente;
+    [ThreadStatic] private static string codiceRete;
+    [ThreadStatic] private static string codiceFiscale;
+    [ThreadStatic] private static string codiceApplicazione;
+    [ThreadStatic] private static int versioneDBSimpb;
+    [ThreadStatic] private static int chiaveclientepb;
+    [ThreadStatic] private static int? chiavenucleo;
 }
 }
