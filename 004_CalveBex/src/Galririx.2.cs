@@ -755,8 +755,8 @@ public partial class Galririx
         catch (Exception ex)
         {
             // Appends class and method to the message. The new exception's inner exception is the
-            // original's inner exception, not the original itself.
-            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione70", ex.InnerException);
+            // original's inner exception (a service's error code), or else the original itself.
+            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione70", ex.InnerException ?? ex);
         }
     }
     #endregion

@@ -263,9 +263,9 @@ public partial class Galririx
         }
         catch (Exception ex)
         {
-            // Only the message and the inner exception of ex are kept. The stack of ex itself is
-            // lost.
-            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaPortafoglioModello", ex.InnerException);
+            // The message and the inner exception of ex are kept, or ex itself when it has no inner
+            // exception.
+            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaPortafoglioModello", ex.InnerException ?? ex);
         }
 
         return messaggio;
@@ -327,7 +327,7 @@ public partial class Galririx
         }
         catch (Exception ex)
         {
-            throw new Exception(ex.Message + "; Metodo: CreaRichiestaPatrimonioComplessivo", ex.InnerException);
+            throw new Exception(ex.Message + "; Metodo: CreaRichiestaPatrimonioComplessivo", ex.InnerException ?? ex);
         }
         return messaggioPtf;
     }
@@ -722,7 +722,7 @@ public partial class Galririx
         }
         catch (Exception ex)
         {
-            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione19", ex.InnerException);
+            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione19", ex.InnerException ?? ex);
         }
         return messaggio;
     }

@@ -492,9 +492,8 @@ public partial class Galririx
         }
         catch (Exception ex)
         {            
-            // Only the inner exception is kept as the cause, so the stack trace of ex itself is
-            // not carried forward.
-            throw new Exception(ex.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS48PerTipoProdotto", ex.InnerException);
+            // The inner exception is kept as the cause, or ex itself when it has none.
+            throw new Exception(ex.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS48PerTipoProdotto", ex.InnerException ?? ex);
         }  
         return richiesta;
     }
@@ -834,8 +833,8 @@ public partial class Galririx
         }
         catch (Exception ex)
         {            
-            // Only the inner exception is kept as the cause.
-            throw new Exception(ex.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS48PerIntermediario", ex.InnerException);
+            // The inner exception is kept as the cause, or ex itself when it has none.
+            throw new Exception(ex.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezioneS48PerIntermediario", ex.InnerException ?? ex);
         }
         return richiesta;
     } 

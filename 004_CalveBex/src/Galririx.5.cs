@@ -236,9 +236,9 @@ public partial class Galririx
         }
         catch (Exception err)
         {
-            // Only the message and inner exception of the caught error are carried into the new
-            // exception, together with the method name.
-            throw new Exception(err.Message + "; " + "Metodo: CreaRichiestaVaRPortafoglioSezioneS44", err.InnerException);
+            // The message and inner exception of the caught error (or the error itself when it has
+            // no inner one) are carried into the new exception, together with the method name.
+            throw new Exception(err.Message + "; " + "Metodo: CreaRichiestaVaRPortafoglioSezioneS44", err.InnerException ?? err);
         }
         return objVar;
     }
@@ -365,7 +365,7 @@ public partial class Galririx
         }
         catch (Exception err)
         {
-            throw new Exception(err.Message + "; " + "Metodo: CreaRichiestaVaRPortafoglioSezioneS46", err.InnerException);
+            throw new Exception(err.Message + "; " + "Metodo: CreaRichiestaVaRPortafoglioSezioneS46", err.InnerException ?? err);
         }
         return objVar;
     }
@@ -501,7 +501,7 @@ public partial class Galririx
         }
         catch (Exception err)
         {
-            throw new Exception(err.Message + "; " + "Metodo: CreaRichiestaVaRPortafoglioSezioneS50", err.InnerException);
+            throw new Exception(err.Message + "; " + "Metodo: CreaRichiestaVaRPortafoglioSezioneS50", err.InnerException ?? err);
         }
 
         return objVar;
@@ -646,7 +646,7 @@ public partial class Galririx
         }
         catch (Exception err)
         {
-            throw new Exception(err.Message + "; " + "Metodo: Mercati obbligazionari e azionari", err.InnerException);
+            throw new Exception(err.Message + "; " + "Metodo: Mercati obbligazionari e azionari", err.InnerException ?? err);
         }
         return objVar;
     }
@@ -764,7 +764,7 @@ public partial class Galririx
         }
         catch (Exception err)
         {
-            throw new Exception(err.Message + "; " + "Metodo: Mercati obbligazionari e azionari", err.InnerException);
+            throw new Exception(err.Message + "; " + "Metodo: Mercati obbligazionari e azionari", err.InnerException ?? err);
         }
         return objVar;
     }
@@ -920,7 +920,7 @@ public partial class Galririx
         }
         catch (Exception err)
         {
-            throw new Exception(err.Message + "; " + "Metodo: Portafoglio suddiviso per assetClass", err.InnerException);
+            throw new Exception(err.Message + "; " + "Metodo: Portafoglio suddiviso per assetClass", err.InnerException ?? err);
         }
         return objVar;
     }

@@ -509,7 +509,7 @@ public partial class Galririx
         }
         catch (Exception e)
         {
-            throw new Exception(e.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione21", e.InnerException);
+            throw new Exception(e.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione21", e.InnerException ?? e);
         }
 
         return messaggio;
@@ -709,7 +709,7 @@ public partial class Galririx
         }
         catch (Exception e)
         {
-            throw new Exception(e.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezione23", e.InnerException);
+            throw new Exception(e.Message + "; Metodo: CreaRichiestaVaRPortafoglioSezione23", e.InnerException ?? e);
         }
 
         return messaggio;

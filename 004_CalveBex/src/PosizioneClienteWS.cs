@@ -103,7 +103,7 @@ public class PosizioneClienteWS
             Exception exInner = ex;
 
             throw new Exception(exInner.Message
-                            + "; Web Service: PosizioneCliente; Web Method: GetDettaglioAssicurativi", exInner.InnerException);
+                            + "; Web Service: PosizioneCliente; Web Method: GetDettaglioAssicurativi", exInner.InnerException ?? exInner);
         }
 
         if ((sessionContext != null) && (sessionContext.Session != null))

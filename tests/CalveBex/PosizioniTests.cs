@@ -130,7 +130,7 @@ namespace BackEnd.Tests.CalveBex
         {
             Exception ex = Assert.Throws<Exception>(() => Galririx.GetContrattoUnitLinkedSaldo(new gp.ChiaveCliente(), "999999", Info, 1001));
             Assert.StartsWith("Contratto 999999 non trovato", ex.Message);
-            Assert.Null(ex.InnerException);
+            Assert.False(ex.InnerException.Data.Contains("CodiceErrore"));
         }
 
         [Fact]

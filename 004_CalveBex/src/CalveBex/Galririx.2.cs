@@ -731,7 +731,7 @@ namespace CalveBex
             catch (Exception err)
             {
                 throw new Exception(err.Message + "; Classe: Galririx; Metodo: getClasseRischioEmit ",
-                    err.InnerException);
+                    err.InnerException ?? err);
             }
         }
 
@@ -786,7 +786,7 @@ namespace CalveBex
             catch (Exception err)
             {
                 throw new Exception(err.Message + "; Classe: Galririx; Metodo: getCodiceClasseRischioEmit ",
-                    err.InnerException);
+                    err.InnerException ?? err);
             }
         }
 
@@ -839,7 +839,7 @@ namespace CalveBex
             catch (Exception err)
             {
                 throw new Exception(err.Message + "; Classe: Galririx; Metodo: getClasseRischio ",
-                    err.InnerException);
+                    err.InnerException ?? err);
                 
             }
         }

@@ -222,9 +222,9 @@ public partial class Galririx
         }
         catch (Exception e)
         {
-            // Only the message and source are kept in the new exception; the inner exception
-            // passed on is the original's inner one.
-            throw new Exception(e.Message + ". Source: " + e.Source, e.InnerException);
+            // The message and source are kept in the new exception; the inner exception passed on
+            // is the original's inner one, or the original itself when it has none.
+            throw new Exception(e.Message + ". Source: " + e.Source, e.InnerException ?? e);
         }
 
         return messaggioRisposta;
@@ -434,7 +434,7 @@ public partial class Galririx
         }
         catch (Exception ex)
         {
-            throw new Exception(ex.Message + "; Metodo: CreaRichiestaVaRPortafoglio", ex.InnerException);
+            throw new Exception(ex.Message + "; Metodo: CreaRichiestaVaRPortafoglio", ex.InnerException ?? ex);
         }
         return oMessaggio;
     }
@@ -659,7 +659,7 @@ public partial class Galririx
         }
         catch (Exception ex)
         {
-            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione56", ex.InnerException);
+            throw new Exception(ex.Message + "; Classe: Galririx; Metodo: CreaRichiestaVaRPortafoglioSezione56", ex.InnerException ?? ex);
         }
         return oMessaggio;
     }

@@ -92,7 +92,7 @@ namespace CalveBex {
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoUnitLinkedSaldo", ex.InnerException);
+                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoUnitLinkedSaldo", ex.InnerException ?? ex);
             }
             if ((cwp != null) && (cwp.Session != null))
                 cwp.Session[nomeFunctionWS] = result;
@@ -245,7 +245,7 @@ namespace CalveBex {
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoSintesiPerCliente", ex.InnerException);
+                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoSintesiPerCliente", ex.InnerException ?? ex);
             }
             if ((cwp != null) && (cwp.Session != null))
                 cwp.Session[nomeFunctionWS] = result;
@@ -379,7 +379,7 @@ namespace CalveBex {
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoSintesiPerCliente", ex.InnerException);
+                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoSintesiPerCliente", ex.InnerException ?? ex);
             }
             if ((cwp != null) && (cwp.Session != null))
                 cwp.Session[nomeFunctionWS] = result;
@@ -439,7 +439,7 @@ namespace CalveBex {
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: getContrattoContoCorrenteSaldo", ex.InnerException);
+                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: getContrattoContoCorrenteSaldo", ex.InnerException ?? ex);
             }
             return result;
         }
@@ -521,7 +521,7 @@ namespace CalveBex {
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggiantiInv", ex.InnerException);
+                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggiantiInv", ex.InnerException ?? ex);
             }
 
             if ((cwp != null) && (cwp.Session != null))
@@ -606,7 +606,7 @@ namespace CalveBex {
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggiantiDisInv", ex.InnerException);
+                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggiantiDisInv", ex.InnerException ?? ex);
             }
             if ((cwp != null) && (cwp.Session != null))
                 cwp.Session[nomeFunctionWS] = result;
@@ -701,7 +701,7 @@ namespace CalveBex {
             }
             catch (Exception ex)
             {
-                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggianti", ex.InnerException);
+                throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggianti", ex.InnerException ?? ex);
             }
             if ((cwp != null) && (cwp.Session != null))
                 cwp.Session[nomeFunctionWS] = result;
