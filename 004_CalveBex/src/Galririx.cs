@@ -127,8 +127,13 @@ public partial class Galririx
             // The configured DISTINCTCOLUMN list must include NEEDAREA, because each distinct row
             // is read by that name below.
             tbNeedArea = dtRichiesta.DefaultView.ToTable(true, ConfigurationManager.AppSettings["DISTINCTCOLUMN"].ToString());
+            // The distinct areas differ also by case and spaces; each area is built once.
+            List<string> areeFatte = new List<string>();
             foreach (DataRow drNeed in tbNeedArea.Rows)
             {
+                if (areeFatte.Contains(drNeed["NEEDAREA"].ToString().Trim().ToUpper()))
+                    continue;
+                areeFatte.Add(drNeed["NEEDAREA"].ToString().Trim().ToUpper());
                 AggregatoCC = new Aggregato();
                 Livello1 = new ptfType();
                 Livello1.descrizione = drNeed["NEEDAREA"].ToString();
@@ -601,8 +606,13 @@ public partial class Galririx
             bool trueValA = true;
             tbNeedArea = viewA.ToTable(trueValA, "Intermediario");
 
+            // The distinct names differ also by case and spaces; each institution is built once.
+            List<string> istitutiFatti = new List<string>();
             foreach (DataRow drNeed in tbNeedArea.Rows)
             {
+                if (istitutiFatti.Contains(drNeed["Intermediario"].ToString().Trim().ToUpper()))
+                    continue;
+                istitutiFatti.Add(drNeed["Intermediario"].ToString().Trim().ToUpper());
                 // Blank institution names are skipped, so they never produce a node.
                 if (drNeed["Intermediario"].ToString().Length > 0)
                 {

@@ -219,6 +219,15 @@ namespace BackEnd.Tests.CalveBex
         }
 
         [Fact]
+        public void S56BuildsANeedAreaOnceWhateverItsCaseOrSpaces()
+        {
+            DataTable posizioni = Posizioni(new object[] { "INV", "FI", "100200", "1", "", "", "FA", "IT0003128367", "", "", 10000, 10250 },
+                new object[] { "inv ", "GE", "100201", "2", "", "", "GE", "FR0010315770", "", "", 5000, 5000 });
+
+            Assert.Equal("TOTALEPATRIMONIOBF[INV]", Alberi("S56", posizioni, Sintesi()));
+        }
+
+        [Fact]
         public void S70TakesKeptPositionsFromTheSummaryNewOnesFromTheProposalWithProjectsOnlyForInvestment()
         {
             ptfType[] ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S70", Proposta(), Sintesi()));
