@@ -240,6 +240,20 @@ namespace BackEnd.Tests.CalveBex
         }
 
         [Fact]
+        public void S70SendsANetInvestmentOfAnInsuranceContractAsAPremium()
+        {
+            DataTable proposta = Proposta();
+            proposta.Rows.Clear();
+            proposta.Rows.Add("INV", "Casa al mare", "P1", "ASUL", "400002", "", "PR", "", "", "", 10000, 10000, 1, 0, 0, 1000, 300, 0, false, false);
+            proposta.ExtendedProperties["CODICEAGENTE"] = "PB0042";
+            proposta.ExtendedProperties["CODICEFISCALE"] = "RSSMRA70A01H501U";
+
+            ptfType[] ptf = Risposta(Galririx.CreaRichiesta("RICHIESTAVARPORTAFOGLIO", "S70", proposta, Sintesi()));
+
+            Assert.Equal(10700, ptf[0].aggregato[0].aggregato[0].aggregato[0].saldo.Single().valore);
+        }
+
+        [Fact]
         public void SectionsOfTheBankSendTheirTreesAndGetTheEngineMeasures()
         {
             DataTable asset = Tabella("codiceisin,codicemaf,codiceadeguatezza,assetname", "peso",
