@@ -66,6 +66,20 @@ namespace BackEnd.Tests.PipelineLib
         }
 
         [Fact]
+        public void ExecuteWaitsForATaskLongerThanThirtySeconds()
+        {
+            SmartThreadPool pool;
+            Pipeline p = Nuova(1, out pool);
+            Passo a = new Passo("a", i => { Thread.Sleep(31 * 1000); return "fatto"; });
+            p.AddTask(a);
+            p.execute();
+            object output = a.taskData.output;
+            pool.Shutdown();
+
+            Assert.Equal("fatto", output);
+        }
+
+        [Fact]
         public void ASourceNotAddedIsPulledInByItsDependant()
         {
             SmartThreadPool pool;
