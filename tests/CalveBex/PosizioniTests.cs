@@ -126,7 +126,7 @@ namespace BackEnd.Tests.CalveBex
         }
 
         [Fact]
-        public void OtherServiceErrorsCarryOnlyTheMessage()
+        public void OtherServiceErrorsCarryNoErrorCode()
         {
             Exception ex = Assert.Throws<Exception>(() => Galririx.GetContrattoUnitLinkedSaldo(new gp.ChiaveCliente(), "999999", Info, 1001));
             Assert.StartsWith("Contratto 999999 non trovato", ex.Message);
