@@ -106,15 +106,14 @@ public partial class Galririx
 			
             // The distinct values above differ also by case and spaces; each subgroup is built
             // once, under its first value.
-            List<string> sottogruppiFatti = new List<string>();
+            HashSet<string> sottogruppiFatti = new HashSet<string>();
             foreach (DataRow dr1 in distSottogruppo.Rows)
             {
                 objPtf = new ptfType();
                 objPtf.descrizione = dr1["SOTTOGRUPPO"].ToString();
                 codicesottogr = dr1["SOTTOGRUPPO"].ToString().Trim().ToUpper();
-                if (sottogruppiFatti.Contains(codicesottogr))
+                if (!sottogruppiFatti.Add(codicesottogr))
                     continue;
-                sottogruppiFatti.Add(codicesottogr);
 
                 foreach (DataRow dr2 in dtRichiesta.Rows)
                 {

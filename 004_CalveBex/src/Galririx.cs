@@ -128,12 +128,11 @@ public partial class Galririx
             // is read by that name below.
             tbNeedArea = dtRichiesta.DefaultView.ToTable(true, ConfigurationManager.AppSettings["DISTINCTCOLUMN"].ToString());
             // The distinct areas differ also by case and spaces; each area is built once.
-            List<string> areeFatte = new List<string>();
+            HashSet<string> areeFatte = new HashSet<string>();
             foreach (DataRow drNeed in tbNeedArea.Rows)
             {
-                if (areeFatte.Contains(drNeed["NEEDAREA"].ToString().Trim().ToUpper()))
+                if (!areeFatte.Add(drNeed["NEEDAREA"].ToString().Trim().ToUpper()))
                     continue;
-                areeFatte.Add(drNeed["NEEDAREA"].ToString().Trim().ToUpper());
                 AggregatoCC = new Aggregato();
                 Livello1 = new ptfType();
                 Livello1.descrizione = drNeed["NEEDAREA"].ToString();
@@ -607,12 +606,11 @@ public partial class Galririx
             tbNeedArea = viewA.ToTable(trueValA, "Intermediario");
 
             // The distinct names differ also by case and spaces; each institution is built once.
-            List<string> istitutiFatti = new List<string>();
+            HashSet<string> istitutiFatti = new HashSet<string>();
             foreach (DataRow drNeed in tbNeedArea.Rows)
             {
-                if (istitutiFatti.Contains(drNeed["Intermediario"].ToString().Trim().ToUpper()))
+                if (!istitutiFatti.Add(drNeed["Intermediario"].ToString().Trim().ToUpper()))
                     continue;
-                istitutiFatti.Add(drNeed["Intermediario"].ToString().Trim().ToUpper());
                 // Blank institution names are skipped, so they never produce a node.
                 if (drNeed["Intermediario"].ToString().Length > 0)
                 {

@@ -303,12 +303,11 @@ public partial class Galririx
             // Outer loop over distinct areas, inner loop over all rows: every row is compared once
             // per area. For example, 3 areas and 40 rows make 120 comparisons. The distinct areas
             // differ also by case and spaces; each area is built once, under its first value.
-            List<string> areeFatte = new List<string>();
+            HashSet<string> areeFatte = new HashSet<string>();
             foreach (DataRow key in dtArea.Rows)
             {
-                if (areeFatte.Contains(key["NEEDAREA"].ToString().Trim().ToUpper()))
+                if (!areeFatte.Add(key["NEEDAREA"].ToString().Trim().ToUpper()))
                     continue;
-                areeFatte.Add(key["NEEDAREA"].ToString().Trim().ToUpper());
                 oPtfType = new ptfType();
                 oPtfType.descrizione = key["NEEDAREA"].ToString();
                 foreach (DataRow dr in dtRichiesta.Rows)
@@ -521,12 +520,11 @@ public partial class Galririx
             string tipoProdottoSintesi = "";
 
             // The distinct areas differ also by case and spaces; each area is built once.
-            List<string> areeFatte = new List<string>();
+            HashSet<string> areeFatte = new HashSet<string>();
             foreach (DataRow key in dtArea.Rows)
             {
-                if (areeFatte.Contains(key["NEEDAREA"].ToString().Trim().ToUpper()))
+                if (!areeFatte.Add(key["NEEDAREA"].ToString().Trim().ToUpper()))
                     continue;
-                areeFatte.Add(key["NEEDAREA"].ToString().Trim().ToUpper());
                 oAggregato = new Aggregato();
                 oPtfType = new ptfType();
                 oPtfType.descrizione = key["NEEDAREA"].ToString();
