@@ -74,8 +74,11 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             adapter.Fill(dataSet);
             // An Oracle procedure gives a result set only through a ref cursor: one table per cursor.
             if (database is Oracle.OracleDatabase && CommandType == CommandType.StoredProcedure)
-                while (dataSet.Tables.Count > parameters.Items.Count(p => p is OracleParameter && ((OracleParameter)p).OracleType == OracleType.Cursor))
+            {
+                int cursors = parameters.Items.Count(p => p is OracleParameter && ((OracleParameter)p).OracleType == OracleType.Cursor);
+                while (dataSet.Tables.Count > cursors)
                     dataSet.Tables.RemoveAt(dataSet.Tables.Count - 1);
+            }
             ReadBack();
             return dataSet;
         }
