@@ -1,5 +1,5 @@
 <%@ WebService Language="C#" Class="Correlations" %>
-// Stands in for the ISelect "Correlations" SOAP 1.2 service that 002_ISelectframe2 calls through its
+// Stands in for the ISelect "Correlations" SOAP 1.2 service that ISelect_frame2 calls through its
 // proxy ISelect_frame2.ISelect.Correlations: getProductsCorrelation, getAssetsCorrelation and
 // getCurrenciesCorrelation compute the correlation of the monthly returns of each pair of requested
 // codes over the requested horizon, from the price series in App_Data/Correlations.csv. A pair with a
