@@ -1,5 +1,5 @@
 <%@ WebService Language="C#" Class="GlobalPositionStandIn" %>
-// Stands in for the GlobalPosition SOAP service that 004_CalveBex calls through its proxy
+// Stands in for the GlobalPosition SOAP service that CalveBex calls through its proxy
 // CalveBex.ixbetia.nac.globalposition.GlobalPosition (namespace, SOAP actions and types of the proxy, from
 // bin/CalveBex.dll): only the operations CalveBex.GlobalPositionWS calls. The client is looked up in
 // App_Data/GlobalPosition.xml by agent, tax code and mandate of the request's key, the contract by its

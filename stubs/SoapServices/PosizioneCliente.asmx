@@ -1,5 +1,5 @@
 <%@ WebService Language="C#" Class="PosizioneClienteStandIn" %>
-// Stands in for the PosizioneCliente SOAP service that 004_CalveBex calls through its proxy
+// Stands in for the PosizioneCliente SOAP service that CalveBex calls through its proxy
 // CalveBex.ixbetia.nac.posizionecliente.PosizioneCliente (namespace, SOAP action and types of the proxy, from
 // bin/CalveBex.dll): getDettaglioAssicurativi only. The client is looked up in App_Data/PosizioneCliente.xml
 // by agent, tax code and mandate, the contract by its code and internal code. Each sub-product of the

@@ -1,6 +1,6 @@
 <%@ WebService Language="C#" Class="ProfilazioneStandIn" %>
 // Stands in for the Profilazione (MiFID profiling) SOAP service of the proxy
-// CalveBex.ixbetia.nac.profilazione.Profilazione of 004_CalveBex (namespace, SOAP actions and types of the
+// CalveBex.ixbetia.nac.profilazione.Profilazione of CalveBex (namespace, SOAP actions and types of the
 // proxy, from bin/CalveBex.dll): getRiepilogoCliente, getDettagliQuestionario, controllaIncongruenze,
 // salvaQuestionario_PF and salvaQuestionario_PG. Clients, their questionnaires, the incongruent answer pairs
 // and the profiles are in App_Data/Profilazione.xml; a client is found by agent, tax code and mandate.

@@ -12,7 +12,7 @@ using Xunit;
 namespace BackEnd.Tests.CalveBex
 {
     // Risk-engine requests of Galririx, sent to the engine stand-in (stubs/SoapServices/Galririx.ashx,
-    // XMLRPCURL), and the credit-risk classes of 004_CalveBex/sql/Galririx.sql.
+    // XMLRPCURL), and the credit-risk classes of CalveBex/sql/Galririx.sql.
     public class GalririxTests
     {
         public GalririxTests()

@@ -10,7 +10,7 @@ using pc = global::CalveBex.ixbetia.nac.posizionecliente;
 namespace BackEnd.Tests.CalveBex
 {
     // Client positions through GlobalPositionWS / PosizioneClienteWS, on the stand-ins of stubs/SoapServices
-    // and the clients of 004_CalveBex/example/Clienti.sql (1001 person, 1002 trust, 1003 company); searches in a
+    // and the clients of CalveBex/example/Clienti.sql (1001 person, 1002 trust, 1003 company); searches in a
     // portfolio tree (ptfType, rispostaVaRPortafoglioType).
     public class PosizioniTests
     {
