@@ -18,7 +18,5 @@ public enum DBProvider
     SqlServerConsulenzaUnica,
     Odbc,
     Dwd,
-    SQLServer = SqlServer,
-    DBProvider1 = SqlServerStampeC6,
-    DBProvider2 = SqlServer
+    SQLServer = SqlServer
 }
