@@ -21,8 +21,7 @@ namespace PipelineLib
         
         public Pipeline(SmartThreadPool smartThreadPool, int maxConcurrency)
         {
-            IWorkItemsGroup pl = smartThreadPool.CreateWorkItemsGroup(maxConcurrency);
-            pipeline = pl;
+            pipeline = smartThreadPool.CreateWorkItemsGroup(maxConcurrency);
         }
 
         /// <summary>
