@@ -103,7 +103,7 @@ namespace PipelineLib
 
             Dictionary<String, Object> input = new Dictionary<String, Object>();
 
-            String k, logStr;
+            String logStr;
 
             
 
