@@ -38,7 +38,7 @@ namespace SmartFTPThread
                 pathBackupFileHost += "\\";
             pathBackupFileHost += nomeFileBackupHost;
 
-            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, "[C6Mart].[GESTIONE_SELECT_HOST_GIORNALIERO]", null);
+            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SqlServer, "[C6Mart].[GESTIONE_SELECT_HOST_GIORNALIERO]", null);
 
             if (righeHost.HasRows)
             {
@@ -126,7 +126,7 @@ namespace SmartFTPThread
             parametro.Value = response.StatusCode.ToString();
             lista.Add(parametro);
 
-            DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SQLServer, "[dbo].[LogFTP]", lista);
+            DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, "[dbo].[LogFTP]", lista);
 
         }
 
@@ -168,7 +168,7 @@ namespace SmartFTPThread
                 // the error path and returns 1.
                 StartTng(szAmbiente, szPathAmbiente, szCodeMessage);
 
-                IDataReader righe = DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer,
+                IDataReader righe = DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SqlServer,
                     ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_FTP_DA_INVIARE"], null);
 
                 var listaReport = new List<List<ReportDaProcessare>>();
@@ -313,7 +313,7 @@ namespace SmartFTPThread
             parametro.DbType = DbType.Int32;
             parametro.Value = idZip;
             lista.Add(parametro);
-            DataAccess.ExecuteScalarStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_ZIP"], lista);
+            DataAccess.ExecuteScalarStoredProcedure(DBProvider.SqlServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_ZIP"], lista);
 
             Directory.Delete(nomeCartella, true);
 
@@ -342,7 +342,7 @@ namespace SmartFTPThread
             parametro2.DbType = DbType.String;
             parametro2.ParameterName = "NomeCartella";
             lista.Add(parametro2);
-            IDataReader reader = DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_INSERT_ZIP"], lista);
+            IDataReader reader = DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SqlServer, ConfigurationManager.AppSettings["SP_GESTIONE_INSERT_ZIP"], lista);
             reader.Read();
             QueryGestioneInsertZip queryGestioneInsertZip;
             queryGestioneInsertZip = new QueryGestioneInsertZip();
@@ -405,7 +405,7 @@ namespace SmartFTPThread
             parametro.DbType = DbType.Int32;
             parametro.Value = idZip;
             lista.Add(parametro);
-            DataAccess.ExecuteScalarStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_ZIP"], lista);
+            DataAccess.ExecuteScalarStoredProcedure(DBProvider.SqlServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_ZIP"], lista);
 
             Directory.Delete(path, true);
         }
@@ -415,7 +415,7 @@ namespace SmartFTPThread
             DateTime today = DateTime.Now;
             string nomeFile = ConfigurationManager.AppSettings["PrefissoFile"] + "_" + today.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "_01." + ConfigurationManager.AppSettings["EstensioneFile"];
 
-            DbDataReader righe = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_FTP_INVIATI"], null);
+            DbDataReader righe = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SqlServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_FTP_INVIATI"], null);
             // With no rows, no index file is written and the zip holds only PDFs.
             if (righe.HasRows)
             {
@@ -449,7 +449,7 @@ namespace SmartFTPThread
                 pathBackupFileHost += "\\";
             pathBackupFileHost += nomeFileBackupHost;
 
-            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_HOST"], null);
+            DbDataReader righeHost = (DbDataReader)DataAccess.ExecuteDataReaderStoredProcedure(DBProvider.SqlServer, ConfigurationManager.AppSettings["SP_GESTIONE_SELECT_HOST"], null);
 
             // No rows means no upload and no backup file for this run.
             if (righeHost.HasRows)
@@ -510,7 +510,7 @@ namespace SmartFTPThread
                     par1.Value = idEmail;
                     lista.Add(par1);
 
-                    DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SQLServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_EMAIL_HOST"], lista);
+                    DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_EMAIL_HOST"], lista);
                 }
             }
             catch (System.Exception err)
@@ -686,7 +686,7 @@ namespace SmartFTPThread
                 parametro.Value = nomePackage;
                 lista.Add(parametro);
 
-                DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SQLServer, "[C6Mart].[UT_INSERT_ERROR]", lista);
+                DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, "[C6Mart].[UT_INSERT_ERROR]", lista);
             }
         }
 

@@ -79,7 +79,7 @@ namespace SmartFTPThread
                 par.Add(par1);
                 // The read procedure returns the PDF bytes as a single scalar. A null result means
                 // that id has no document.
-                var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.DBProvider1, "[dbo].[C6_S_readPDF]", par);
+                var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.SqlServerStampeC6, "[dbo].[C6_S_readPDF]", par);
                 if (re != null)
                     b = (byte[])re;
                 else
@@ -121,7 +121,7 @@ namespace SmartFTPThread
                 String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"].ToString();
 
                 // The report is marked as handled only after the file has been written and closed.
-                int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
+                int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, SP, par);
             }
             
             
@@ -199,7 +199,7 @@ namespace SmartFTPThread
                 par.ParameterName = "nomePackage";
                 par.Value = nomePackage;
                 param.Add(par);
-                DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, "[C6Mart].[UT_INSERT_ERROR]", param);
+                DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, "[C6Mart].[UT_INSERT_ERROR]", param);
 
 
             }
@@ -299,7 +299,7 @@ namespace SmartFTPThread
                 par1.DbType = DbType.Int32;
                 par1.Value = r.IdReport;
                 par.Add(par1);
-                var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.DBProvider1, "[dbo].[C6_S_readPDF]", par);
+                var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.SqlServerStampeC6, "[dbo].[C6_S_readPDF]", par);
                 if (re != null)
                     b = (byte[])re;
                 else
@@ -333,7 +333,7 @@ namespace SmartFTPThread
                 String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
                 // Here the update procedure gets only the "id" parameter, without tipoReport
                 // or idZip; it runs once the file is closed.
-                int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
+                int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, SP, par);
             }
             return null;
         }
@@ -359,7 +359,7 @@ namespace SmartFTPThread
                     par1.DbType = DbType.Int32;
                     par1.Value = r.IdReport;
                     par.Add(par1);
-                    var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.DBProvider1, "[dbo].[C6_S_readPDF]", par);
+                    var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.SqlServerStampeC6, "[dbo].[C6_S_readPDF]", par);
                     if (re != null)
                         b = (byte[])re;
                     else
@@ -402,7 +402,7 @@ namespace SmartFTPThread
 
                     String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
                     // The report is marked as handled only once GetResponse has confirmed the upload.
-                    int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
+                    int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, SP, par);
 
                 }
             }

@@ -47,7 +47,7 @@ namespace SmartFTPThread
                 par1.DbType = DbType.Int32;
                 par1.Value = r.IdReport;
                 par.Add(par1);
-                var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.DBProvider1, "[dbo].[C6_S_readPDF]", par);
+                var re = DataAccess.ExecuteScalarStoredProcedure(DBProvider.SqlServerStampeC6, "[dbo].[C6_S_readPDF]", par);
                 if (re != null)
                     b = (byte[])re;
                 else
@@ -88,7 +88,7 @@ namespace SmartFTPThread
                 String SP = ConfigurationManager.AppSettings["SP_GESTIONE_UPDATE_FTP"];
 
                 // The report is marked only after the file has been written and closed.
-                int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.DBProvider2, SP, par);
+                int s = DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, SP, par);
             }
             return null;
        
