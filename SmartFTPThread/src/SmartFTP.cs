@@ -286,12 +286,12 @@ namespace SmartFTPThread
         /// </summary>
         private object LocalCopy(object t)
         {
-            List<ReportDaProcessare> TCID = (List<ReportDaProcessare>)t;
+            List<ReportDaProcessare> reportsDelThread = (List<ReportDaProcessare>)t;
 
-            for (int i = 0; i < TCID.Count; i++)
+            for (int i = 0; i < reportsDelThread.Count; i++)
             {
-                ReportDaProcessare r = TCID[i];
-                byte[] b = null; ;               
+                ReportDaProcessare r = reportsDelThread[i];
+                byte[] b = null;               
 
                 List<Parametro> par = new List<Parametro>();
                 Parametro par1 = new Parametro();
@@ -344,13 +344,13 @@ namespace SmartFTPThread
         /// </summary>
         private object DoWork(object t)
         {
-            List<ReportDaProcessare> TCID = (List<ReportDaProcessare>)t;
+            List<ReportDaProcessare> reportsDelThread = (List<ReportDaProcessare>)t;
 
             try
             {
-                for (int i = 0; i < TCID.Count; i++)
+                for (int i = 0; i < reportsDelThread.Count; i++)
                 {
-                    ReportDaProcessare r = TCID[i];
+                    ReportDaProcessare r = reportsDelThread[i];
                     byte[] b = null;
 
                     List<Parametro> par = new List<Parametro>();

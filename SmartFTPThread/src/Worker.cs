@@ -15,18 +15,18 @@ namespace SmartFTPThread
          /// This static counter is shared by every Worker. Each instance takes the next value as
          /// its context name. The counter is not incremented atomically.
          /// </summary>
-         static int i = 0;
-         List<ReportDaProcessare> TCID = new List<ReportDaProcessare>();
+         static int contatore = 0;
+         List<ReportDaProcessare> reports = new List<ReportDaProcessare>();
          string path;
          int idZip;
 
-         public Worker(List<ReportDaProcessare> TCID, string path, int idZip)
+         public Worker(List<ReportDaProcessare> reports, string path, int idZip)
         {
-            this.TCID = TCID;
+            this.reports = reports;
             this.path = path;
             this.idZip = idZip;
-            this.taskData = new PipelineContext(i.ToString(), this);
-            i++;
+            this.taskData = new PipelineContext(contatore.ToString(), this);
+            contatore++;
     }
 
         
@@ -36,9 +36,9 @@ namespace SmartFTPThread
 
             // Reports with no stored PDF are skipped. Every other report is written to the working
             // folder and then marked within the zip batch.
-            for (int i = 0; i < TCID.Count; i++)
+            for (int i = 0; i < reports.Count; i++)
             {
-                ReportDaProcessare r = TCID[i];
+                ReportDaProcessare r = reports[i];
                 byte[] b = null;
 
                 List<Parametro> par = new List<Parametro>();
