@@ -642,8 +642,8 @@ namespace SmartFTPThread
         private static void ScriviErroreNelDB(int codiceErrore, String descrizioErrore, int localeId, String nomePackage, String descrizionePackage)
         {
             // The setting must parse as an integer; only 1 writes the error, other values skip it.
-            int inviaMail = int.Parse(ConfigurationManager.AppSettings["scriviErroreNelDB"]);
-            if (inviaMail == 1)
+            int scriviErrore = int.Parse(ConfigurationManager.AppSettings["scriviErroreNelDB"]);
+            if (scriviErrore == 1)
             {
                 List<Parametro> lista = new List<Parametro>();
                 Parametro parametro = new Parametro();

@@ -207,19 +207,19 @@ namespace SmartFTPThread
 
         private static string getException(System.Exception ecc)
         {
-            string eee = "";
+            string testo = "";
             // "#/n#" is the line-break marker used throughout this text instead of a real newline.
-            eee += "#/n#";
-            eee = eee + "    tipo: " + ecc.GetType().ToString() + "#/n#";
-            eee = eee + "    descrizione: " + ecc.Message + "#/n#";
-            eee = eee + "    sorgente: " + ecc.Source + "#/n#";
+            testo += "#/n#";
+            testo = testo + "    tipo: " + ecc.GetType().ToString() + "#/n#";
+            testo = testo + "    descrizione: " + ecc.Message + "#/n#";
+            testo = testo + "    sorgente: " + ecc.Source + "#/n#";
             if (ecc.InnerException != null)
             {
-                eee = eee + "    descrizione Inner: " + ecc.InnerException.Message + "#/n#";
-                eee = eee + "    sorgente Inner: " + ecc.InnerException.Source + "#/n#";
+                testo = testo + "    descrizione Inner: " + ecc.InnerException.Message + "#/n#";
+                testo = testo + "    sorgente Inner: " + ecc.InnerException.Source + "#/n#";
             }
-            eee = eee + "    traccia: " + FormattaErrore(ecc.StackTrace) + "#/n#";
-            return eee;
+            testo = testo + "    traccia: " + FormattaErrore(ecc.StackTrace) + "#/n#";
+            return testo;
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace SmartFTPThread
         private static string FormattaErrore(string errore)
         {
             string atS, inS;
-            string []spl, spl2,split; 
+            string []spl, split; 
 
             atS = " at ";
             inS = " in ";
@@ -240,10 +240,10 @@ namespace SmartFTPThread
 
             // "@" is used as a split marker. A frame that itself contains "@" is therefore split
             // in the wrong place.
-            string tes = errore.Replace(atS, "@");
+            string traccia = errore.Replace(atS, "@");
             string result = "#/n#";
 
-            foreach (string val in tes.Split('@'))
+            foreach (string val in traccia.Split('@'))
             {
                 string TRIMvalue = val.Trim();
                 if (TRIMvalue != "")
@@ -255,8 +255,8 @@ namespace SmartFTPThread
                         if (spl.GetUpperBound(0) == 1)
                         {
                             result = result + "      metodo: " + spl[0] + "#/n#";
-                            string InV = spl[1].Replace(colS, "@");
-                            split = InV.Split('@');
+                            string posizione = spl[1].Replace(colS, "@");
+                            split = posizione.Split('@');
                             result = result + "      percorsoFile: " + split[0] + "#/n#";
                             // This assumes the location contains ":line ". Without it, split has
                             // one element and this index throws.
