@@ -167,8 +167,7 @@ public class MyTreeNodeCheck :
 	}
 	public bool MoveNext()
 	{
-		bool ret = enumerator.MoveNext();
-		return ret;
+		return enumerator.MoveNext();
 	}
 	public Object Current
 	{

@@ -126,8 +126,7 @@ public class MyTreeNodeLabel :
 	}
 	public bool MoveNext()
 	{
-		bool ret = enumerator.MoveNext();
-		return ret;
+		return enumerator.MoveNext();
 	}
 	public Object Current
 	{

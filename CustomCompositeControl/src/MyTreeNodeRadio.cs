@@ -154,8 +154,7 @@ public class MyTreeNodeRadio :
 	}
 	public bool MoveNext()
 	{
-		bool ret = enumerator.MoveNext();
-		return ret;
+		return enumerator.MoveNext();
 	}
 	public Object Current
 	{

@@ -170,8 +170,7 @@ public class MyTreeNodeRoot :
 	}
 	public bool MoveNext()
 	{
-		bool ret = enumerator.MoveNext();
-		return ret;
+		return enumerator.MoveNext();
 	}
 	public Object Current
 	{

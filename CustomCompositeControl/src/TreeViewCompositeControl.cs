@@ -55,8 +55,7 @@ namespace CustomCompositeControl
 		{
 			get
 			{
-				ArrayList retrievedData = (ArrayList)ViewState["RetrievedDataPostBack"];
-				return retrievedData;
+				return (ArrayList)ViewState["RetrievedDataPostBack"];
 			}
 			set
 			{
@@ -104,7 +103,7 @@ namespace CustomCompositeControl
 			// Rows are parsed into serializable items before binding, so the rebuild uses the same
 			// list that is stored.
 			RetrievedDataPostBack = setRetrievedDataPostBack(retrievedData);
-			PerformDataBinding((IEnumerable)RetrievedDataPostBack);
+			PerformDataBinding(RetrievedDataPostBack);
 		}
 
 		//Create the control
