@@ -67,8 +67,7 @@ public class CustomDataItem
 	}
 	public string CSSClassName
 	{
-		// A null value comes back as null; an empty string from the data stays empty.
-		get { if (_cssclassname == null) return null; else return _cssclassname; }
+		get { return _cssclassname; }
 		set { _cssclassname = value; }
 	}
 	public int Livello
