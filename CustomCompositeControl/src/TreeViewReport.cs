@@ -22,7 +22,7 @@ System.Web.AspNetHostingPermission(System.Security.Permissions.SecurityAction.In
 public class TreeViewReport : TreeView, INamingContainer
 {
 	#region PRIVATE VARIABLES
-	private TreeNode root;
+	private TreeNode lastNode;
 	private TreeNode child;
 	/// <summary>
 	/// Counts every item added, so a level-0 node gets the number of rows read before it, not its
@@ -46,7 +46,7 @@ public class TreeViewReport : TreeView, INamingContainer
 		radioName = "";
 		nodePreImage = "";
 		_treeviewitem = null;
-		root = null;
+		lastNode = null;
 		child = null;
 		// Starts fully expanded; collapsing is left to the browser scripts.
 		ExpandAll();
@@ -59,7 +59,7 @@ public class TreeViewReport : TreeView, INamingContainer
 		radioName = "";
 		nodePreImage = "";
 		_treeviewitem = null;
-		root = null;
+		lastNode = null;
 		child = null;
 		ExpandAll();
 		this.ID = _id;
@@ -97,8 +97,8 @@ public class TreeViewReport : TreeView, INamingContainer
 			_treeviewitem = (CustomDataItem)item;
 			if (_treeviewitem.Livello == 0)
 			{
-				root = getTreeNodeType(_treeviewitem, numeroNodi);
-				Nodes.Add(root);
+				lastNode = getTreeNodeType(_treeviewitem, numeroNodi);
+				Nodes.Add(lastNode);
 			}
 			else
 			{
@@ -107,13 +107,13 @@ public class TreeViewReport : TreeView, INamingContainer
 				if (_treeviewitem.Livello > lastLevel)
 				{
 					TreeNode _child = getTreeNodeType(_treeviewitem, 0);
-					root.ChildNodes.Add(_child);
-					root = _child;
+					lastNode.ChildNodes.Add(_child);
+					lastNode = _child;
 				}
 				if (_treeviewitem.Livello <= lastLevel)
 				{
 					TreeNode _child;
-					TreeNode node = root;
+					TreeNode node = lastNode;
 					// Climbs to the ancestor at the item's depth, so the new node is added as that
 					// ancestor's sibling. Example: last at depth 3, item at 1, so it climbs to
 					// depth 1 and adds under its parent at depth 0.
@@ -123,7 +123,7 @@ public class TreeViewReport : TreeView, INamingContainer
 					}
 					_child = getTreeNodeType(_treeviewitem, 0);
 					node.Parent.ChildNodes.Add(_child);
-					root = _child;
+					lastNode = _child;
 				}
 			}
 			lastLevel = _treeviewitem.Livello;
