@@ -1,23 +1,23 @@
 namespace CalveBex.ixbetia.nac.globalposition {
     public partial class GlobalPosition {
         
-        private getContrattoFPPensioneSaldoCompletedEventHandler cc;
+        private getContrattoFPPensioneSaldoCompletedEventHandler getContrattoFPPensioneSaldoCompletedHandlers;
         
-        private getContrattoSintesiperClienteFASE1CompletedEventHandler cd;
+        private getContrattoSintesiperClienteFASE1CompletedEventHandler getContrattoSintesiperClienteFASE1CompletedHandlers;
         
-        private getContrattoUnitLinkedSaldoCompletedEventHandler ce;
+        private getContrattoUnitLinkedSaldoCompletedEventHandler getContrattoUnitLinkedSaldoCompletedHandlers;
         
-        private getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler cf;
+        private getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler getContrattoGestioneCaratteristicheContenitoreCompletedHandlers;
         
-        private getContrattoGestioneSaldoContenitoreCompletedEventHandler cg;
+        private getContrattoGestioneSaldoContenitoreCompletedEventHandler getContrattoGestioneSaldoContenitoreCompletedHandlers;
         
-        private getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler ch;
+        private getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers;
         
-        private getPartiteViaggiantiInvCompletedEventHandler ci;
+        private getPartiteViaggiantiInvCompletedEventHandler getPartiteViaggiantiInvCompletedHandlers;
         
-        private getPartiteViaggiantiDisInvCompletedEventHandler cj;
+        private getPartiteViaggiantiDisInvCompletedEventHandler getPartiteViaggiantiDisInvCompletedHandlers;
         
-        private getPartiteViaggiantiCompletedEventHandler ck;
+        private getPartiteViaggiantiCompletedEventHandler getPartiteViaggiantiCompletedHandlers;
         
         /// <remarks/>
         public event getContrattoFPPensioneSaldoCompletedEventHandler getContrattoFPPensioneSaldoCompleted {
@@ -27,7 +27,7 @@ namespace CalveBex.ixbetia.nac.globalposition {
             add {
                 // Take the starting value once before the loop. Each retry reuses the value
                 // CompareExchange returned instead of reading the field again.
-                getContrattoFPPensioneSaldoCompletedEventHandler handler = this.cc;
+                getContrattoFPPensioneSaldoCompletedEventHandler handler = this.getContrattoFPPensioneSaldoCompletedHandlers;
                 getContrattoFPPensioneSaldoCompletedEventHandler eventHandler;
                 // Loop until CompareExchange reports that the field held exactly eventHandler when
                 // it was swapped. If another thread changed it in between, retry with that
@@ -40,14 +40,14 @@ namespace CalveBex.ixbetia.nac.globalposition {
                     getContrattoFPPensioneSaldoCompletedEventHandler newHandler = ((getContrattoFPPensioneSaldoCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
                     // CompareExchange returns what the field held before the call. That equals
                     // eventHandler only when this thread's swap succeeded.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cc, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoFPPensioneSaldoCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
             // Lock-free unsubscribe, mirroring add. A concurrent subscription is never overwritten
             // by a stale removal.
             remove {
-            	getContrattoFPPensioneSaldoCompletedEventHandler handler = this.cc;
+            	getContrattoFPPensioneSaldoCompletedEventHandler handler = this.getContrattoFPPensioneSaldoCompletedHandlers;
             	getContrattoFPPensioneSaldoCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
@@ -57,7 +57,7 @@ namespace CalveBex.ixbetia.nac.globalposition {
                     getContrattoFPPensioneSaldoCompletedEventHandler newHandler = ((getContrattoFPPensioneSaldoCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
                     // Publish only if no other thread changed the field since it was read.
                     // Otherwise the loop retries against the newer list.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cc, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoFPPensioneSaldoCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
@@ -65,26 +65,26 @@ namespace CalveBex.ixbetia.nac.globalposition {
 
         /// <remarks/>
         public event getContrattoSintesiperClienteFASE1CompletedEventHandler getContrattoSintesiperClienteFASE1Completed {
-            // Same compare-and-swap subscribe pattern as above, applied to cd.
+            // Same compare-and-swap subscribe pattern as above, applied to getContrattoSintesiperClienteFASE1CompletedHandlers.
             add {
-            	getContrattoSintesiperClienteFASE1CompletedEventHandler handler = this.cd;
+            	getContrattoSintesiperClienteFASE1CompletedEventHandler handler = this.getContrattoSintesiperClienteFASE1CompletedHandlers;
             	getContrattoSintesiperClienteFASE1CompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoSintesiperClienteFASE1CompletedEventHandler newHandler = ((getContrattoSintesiperClienteFASE1CompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cd, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoSintesiperClienteFASE1CompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Same compare-and-swap unsubscribe pattern, applied to cd. Removing an absent handler
+            // Same compare-and-swap unsubscribe pattern, applied to getContrattoSintesiperClienteFASE1CompletedHandlers. Removing an absent handler
             // leaves the list unchanged.
             remove {
-            	getContrattoSintesiperClienteFASE1CompletedEventHandler handler = this.cd;
+            	getContrattoSintesiperClienteFASE1CompletedEventHandler handler = this.getContrattoSintesiperClienteFASE1CompletedHandlers;
             	getContrattoSintesiperClienteFASE1CompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoSintesiperClienteFASE1CompletedEventHandler newHandler = ((getContrattoSintesiperClienteFASE1CompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cd, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoSintesiperClienteFASE1CompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
@@ -92,27 +92,27 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         /// <remarks/>
         public event getContrattoUnitLinkedSaldoCompletedEventHandler getContrattoUnitLinkedSaldoCompleted {
-            // Compare-and-swap subscribe on ce. Combine builds a new list so handlers being raised
+            // Compare-and-swap subscribe on getContrattoUnitLinkedSaldoCompletedHandlers. Combine builds a new list so handlers being raised
             // are not disturbed.
             add {
-            	getContrattoUnitLinkedSaldoCompletedEventHandler handler = this.ce;
+            	getContrattoUnitLinkedSaldoCompletedEventHandler handler = this.getContrattoUnitLinkedSaldoCompletedHandlers;
             	getContrattoUnitLinkedSaldoCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoUnitLinkedSaldoCompletedEventHandler newHandler = ((getContrattoUnitLinkedSaldoCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ce, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoUnitLinkedSaldoCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Compare-and-swap unsubscribe on ce. This retries whenever another thread changed the
+            // Compare-and-swap unsubscribe on getContrattoUnitLinkedSaldoCompletedHandlers. This retries whenever another thread changed the
             // list between the read and the swap.
             remove {
-            	getContrattoUnitLinkedSaldoCompletedEventHandler handler = this.ce;
+            	getContrattoUnitLinkedSaldoCompletedEventHandler handler = this.getContrattoUnitLinkedSaldoCompletedHandlers;
             	getContrattoUnitLinkedSaldoCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoUnitLinkedSaldoCompletedEventHandler newHandler = ((getContrattoUnitLinkedSaldoCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ce, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoUnitLinkedSaldoCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
@@ -120,25 +120,25 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         /// <remarks/>
         public event getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler getContrattoGestioneCaratteristicheContenitoreCompleted {
-            // Compare-and-swap subscribe on cf. Same retry rule as the other events.
+            // Compare-and-swap subscribe on getContrattoGestioneCaratteristicheContenitoreCompletedHandlers. Same retry rule as the other events.
             add {
-            	getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler handler = this.cf;
+            	getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler handler = this.getContrattoGestioneCaratteristicheContenitoreCompletedHandlers;
             	getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler newHandler = ((getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cf, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoGestioneCaratteristicheContenitoreCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Compare-and-swap unsubscribe on cf. Same retry rule as the other events.
+            // Compare-and-swap unsubscribe on getContrattoGestioneCaratteristicheContenitoreCompletedHandlers. Same retry rule as the other events.
             remove {
-            	getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler handler = this.cf;
+            	getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler handler = this.getContrattoGestioneCaratteristicheContenitoreCompletedHandlers;
             	getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler newHandler = ((getContrattoGestioneCaratteristicheContenitoreCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cf, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoGestioneCaratteristicheContenitoreCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
@@ -146,25 +146,25 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         /// <remarks/>
         public event getContrattoGestioneSaldoContenitoreCompletedEventHandler getContrattoGestioneSaldoContenitoreCompleted {
-            // Compare-and-swap subscribe on cg.
+            // Compare-and-swap subscribe on getContrattoGestioneSaldoContenitoreCompletedHandlers.
             add {
-            	getContrattoGestioneSaldoContenitoreCompletedEventHandler handler = this.cg;
+            	getContrattoGestioneSaldoContenitoreCompletedEventHandler handler = this.getContrattoGestioneSaldoContenitoreCompletedHandlers;
             	getContrattoGestioneSaldoContenitoreCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoGestioneSaldoContenitoreCompletedEventHandler newHandler = ((getContrattoGestioneSaldoContenitoreCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cg, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoGestioneSaldoContenitoreCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Compare-and-swap unsubscribe on cg.
+            // Compare-and-swap unsubscribe on getContrattoGestioneSaldoContenitoreCompletedHandlers.
             remove {
-            	getContrattoGestioneSaldoContenitoreCompletedEventHandler handler = this.cg;
+            	getContrattoGestioneSaldoContenitoreCompletedEventHandler handler = this.getContrattoGestioneSaldoContenitoreCompletedHandlers;
             	getContrattoGestioneSaldoContenitoreCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoGestioneSaldoContenitoreCompletedEventHandler newHandler = ((getContrattoGestioneSaldoContenitoreCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cg, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoGestioneSaldoContenitoreCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
@@ -172,25 +172,25 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         /// <remarks/>
         public event getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler getContrattoGestioneSaldoCompartoContenitoreCompleted {
-            // Compare-and-swap subscribe on ch.
+            // Compare-and-swap subscribe on getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers.
             add {
-            	getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler handler = this.ch;
+            	getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler handler = this.getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers;
             	getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler newHandler = ((getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ch, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Compare-and-swap unsubscribe on ch.
+            // Compare-and-swap unsubscribe on getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers.
             remove {
-            	getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler handler = this.ch;
+            	getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler handler = this.getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers;
             	getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler newHandler = ((getContrattoGestioneSaldoCompartoContenitoreCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ch, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
@@ -198,25 +198,25 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         /// <remarks/>
         public event getPartiteViaggiantiInvCompletedEventHandler getPartiteViaggiantiInvCompleted {
-            // Compare-and-swap subscribe on ci.
+            // Compare-and-swap subscribe on getPartiteViaggiantiInvCompletedHandlers.
             add {
-            	getPartiteViaggiantiInvCompletedEventHandler handler = this.ci;
+            	getPartiteViaggiantiInvCompletedEventHandler handler = this.getPartiteViaggiantiInvCompletedHandlers;
             	getPartiteViaggiantiInvCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getPartiteViaggiantiInvCompletedEventHandler newHandler = ((getPartiteViaggiantiInvCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ci, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getPartiteViaggiantiInvCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Compare-and-swap unsubscribe on ci.
+            // Compare-and-swap unsubscribe on getPartiteViaggiantiInvCompletedHandlers.
             remove {
-            	getPartiteViaggiantiInvCompletedEventHandler handler = this.ci;
+            	getPartiteViaggiantiInvCompletedEventHandler handler = this.getPartiteViaggiantiInvCompletedHandlers;
             	getPartiteViaggiantiInvCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getPartiteViaggiantiInvCompletedEventHandler newHandler = ((getPartiteViaggiantiInvCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ci, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getPartiteViaggiantiInvCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
@@ -224,50 +224,50 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         /// <remarks/>
         public event getPartiteViaggiantiDisInvCompletedEventHandler getPartiteViaggiantiDisInvCompleted {
-            // Compare-and-swap subscribe on cj.
+            // Compare-and-swap subscribe on getPartiteViaggiantiDisInvCompletedHandlers.
             add {
-            	getPartiteViaggiantiDisInvCompletedEventHandler handler = this.cj;
+            	getPartiteViaggiantiDisInvCompletedEventHandler handler = this.getPartiteViaggiantiDisInvCompletedHandlers;
             	getPartiteViaggiantiDisInvCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getPartiteViaggiantiDisInvCompletedEventHandler newHandler = ((getPartiteViaggiantiDisInvCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cj, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getPartiteViaggiantiDisInvCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Compare-and-swap unsubscribe on cj.
+            // Compare-and-swap unsubscribe on getPartiteViaggiantiDisInvCompletedHandlers.
             remove {
-            	getPartiteViaggiantiDisInvCompletedEventHandler handler = this.cj;
+            	getPartiteViaggiantiDisInvCompletedEventHandler handler = this.getPartiteViaggiantiDisInvCompletedHandlers;
             	getPartiteViaggiantiDisInvCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getPartiteViaggiantiDisInvCompletedEventHandler newHandler = ((getPartiteViaggiantiDisInvCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.cj, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getPartiteViaggiantiDisInvCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
         }
         /// <remarks/>
         public event getPartiteViaggiantiCompletedEventHandler getPartiteViaggiantiCompleted {
-            // Compare-and-swap subscribe on ck.
+            // Compare-and-swap subscribe on getPartiteViaggiantiCompletedHandlers.
             add {
-            	getPartiteViaggiantiCompletedEventHandler handler = this.ck;
+            	getPartiteViaggiantiCompletedEventHandler handler = this.getPartiteViaggiantiCompletedHandlers;
             	getPartiteViaggiantiCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getPartiteViaggiantiCompletedEventHandler newHandler = ((getPartiteViaggiantiCompletedEventHandler)(System.Delegate.Combine(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ck, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getPartiteViaggiantiCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }
-            // Compare-and-swap unsubscribe on ck.
+            // Compare-and-swap unsubscribe on getPartiteViaggiantiCompletedHandlers.
             remove {
-            	getPartiteViaggiantiCompletedEventHandler handler = this.ck;
+            	getPartiteViaggiantiCompletedEventHandler handler = this.getPartiteViaggiantiCompletedHandlers;
             	getPartiteViaggiantiCompletedEventHandler eventHandler;
                 do {
                     eventHandler = handler;
                     getPartiteViaggiantiCompletedEventHandler newHandler = ((getPartiteViaggiantiCompletedEventHandler)(System.Delegate.Remove(eventHandler, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.ck, newHandler, eventHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref this.getPartiteViaggiantiCompletedHandlers, newHandler, eventHandler);
                 }
                 while ((object.ReferenceEquals(handler, eventHandler) == false));
             }

@@ -236,9 +236,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoFPPensioneSaldoOperationCompleted(object arg) {
             // The result is delivered only when a handler is present.
-            if ((this.cc != null)) {
+            if ((this.getContrattoFPPensioneSaldoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new getContrattoFPPensioneSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoFPPensioneSaldoCompletedHandlers(this, new getContrattoFPPensioneSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +274,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoSintesiperClienteFASE1OperationCompleted(object arg) {
             // When no handler is attached, the completion and its Error are discarded.
-            if ((this.cd != null)) {
+            if ((this.getContrattoSintesiperClienteFASE1CompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new getContrattoSintesiperClienteFASE1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoSintesiperClienteFASE1CompletedHandlers(this, new getContrattoSintesiperClienteFASE1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -309,9 +309,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoUnitLinkedSaldoOperationCompleted(object arg) {
             // The event is raised only when the field is non-null.
-            if ((this.ce != null)) {
+            if ((this.getContrattoUnitLinkedSaldoCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new getContrattoUnitLinkedSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoUnitLinkedSaldoCompletedHandlers(this, new getContrattoUnitLinkedSaldoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoGestioneCaratteristicheContenitoreOperationCompleted(object arg) {
             // A missing handler drops the result without notice.
-            if ((this.cf != null)) {
+            if ((this.getContrattoGestioneCaratteristicheContenitoreCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new getContrattoGestioneCaratteristicheContenitoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoGestioneCaratteristicheContenitoreCompletedHandlers(this, new getContrattoGestioneCaratteristicheContenitoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,9 +384,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoGestioneSaldoContenitoreOperationCompleted(object arg) {
             // The completion is raised only when a handler is attached.
-            if ((this.cg != null)) {
+            if ((this.getContrattoGestioneSaldoContenitoreCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new getContrattoGestioneSaldoContenitoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoGestioneSaldoContenitoreCompletedHandlers(this, new getContrattoGestioneSaldoContenitoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +426,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetContrattoGestioneSaldoCompartoContenitoreOperationCompleted(object arg) {
             // When the field is null, the result and Error are discarded.
-            if ((this.ch != null)) {
+            if ((this.getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new getContrattoGestioneSaldoCompartoContenitoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getContrattoGestioneSaldoCompartoContenitoreCompletedHandlers(this, new getContrattoGestioneSaldoCompartoContenitoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +459,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         
         private void OngetPartiteViaggiantiInvOperationCompleted(object arg) {
             // The completion is raised only when a handler is present.
-            if ((this.ci != null)) {
+            if ((this.getPartiteViaggiantiInvCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new getPartiteViaggiantiInvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPartiteViaggiantiInvCompletedHandlers(this, new getPartiteViaggiantiInvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -492,9 +492,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetPartiteViaggiantiDisInvOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.getPartiteViaggiantiDisInvCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new getPartiteViaggiantiDisInvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPartiteViaggiantiDisInvCompletedHandlers(this, new getPartiteViaggiantiDisInvCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -521,9 +521,9 @@ namespace CalveBex.ixbetia.nac.globalposition {
         }
         
         private void OngetPartiteViaggiantiOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.getPartiteViaggiantiCompletedHandlers != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new getPartiteViaggiantiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPartiteViaggiantiCompletedHandlers(this, new getPartiteViaggiantiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
