@@ -1,4 +1,4 @@
--- Example of DataAccessLayer (001): the table and the procedures example/Program.cs calls.
+-- Example of DataAccessLayer: the table and the procedures example/Program.cs calls.
 -- Loaded by stubs/start.
 CREATE DATABASE IF NOT EXISTS dbo;
 USE dbo;

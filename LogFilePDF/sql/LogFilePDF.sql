@@ -1,4 +1,4 @@
--- PDF log of LogFilePDF (003): loaded by stubs/start.
+-- PDF log of LogFilePDF: loaded by stubs/start.
 -- writeLogPDF stores one event of an application, tied to a PDF or (IDImage NULL) to none;
 -- readLogPDF gives the events of one PDF of one client (network + tax code), with the event's name
 -- and the client's name and surname.

@@ -1,4 +1,4 @@
--- Database side of SmartFTPThread (007): the reports waiting to be sent, their PDFs, the zips, the
+-- Database side of SmartFTPThread: the reports waiting to be sent, their PDFs, the zips, the
 -- host flow rows, the FTP log and the error table, with every procedure the program calls.
 CREATE DATABASE IF NOT EXISTS dbo;
 CREATE DATABASE IF NOT EXISTS C6Mart;
@@ -60,7 +60,7 @@ CREATE OR REPLACE PROCEDURE C6Mart.UT_INSERT_ERROR(IN codiceErrore INT, IN descr
   INSERT INTO C6Mart.UT_ERROR (codiceErrore, descrizioErrore, dataTime, localeID, descrizionePackage, nomePackage)
   VALUES (codiceErrore, descrizioErrore, dataTime, localeID, descrizionePackage, nomePackage);
 
--- Example data of SmartFTPThread (007), loaded by stubs/start: four reports waiting to be sent, with
+-- Example data of SmartFTPThread, loaded by stubs/start: four reports waiting to be sent, with
 -- their PDFs, and the rows of the host flow files. A report stays pending until a run saves it.
 INSERT IGNORE INTO C6Mart.FTP_REPORT (IdReport, NomeFile, TipoReport, CodiceFiscale) VALUES
   (1001, 'RSSMRA70A01H501U_1001.pdf', 'S', 'RSSMRA70A01H501U'),

@@ -1,4 +1,4 @@
--- Test data of DataAccessLayer (001): loaded by stubs/start.
+-- Test data of DataAccessLayer: loaded by stubs/start.
 CREATE DATABASE IF NOT EXISTS dbo;
 USE dbo;
 CREATE TABLE IF NOT EXISTS TestCliente (Id INT PRIMARY KEY, Nome VARCHAR(50) NOT NULL);

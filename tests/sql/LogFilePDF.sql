@@ -1,4 +1,4 @@
--- Test data of LogFilePDF (003): loaded by stubs/start after LogFilePDF/sql. A client with two
+-- Test data of LogFilePDF: loaded by stubs/start after LogFilePDF/sql. A client with two
 -- PDFs: 9001 gets the tests' events, 9002 never gets any.
 USE dbo;
 INSERT IGNORE INTO LogPDF_Cliente VALUES ('t', 'TSTLOG', 'Mario', 'Rossi');
