@@ -26,7 +26,7 @@ public partial class Galririx
         {
             headerMessaggioType obj_HeaderOut;
             bodyMessaggioType obj_Body;
-            richiestaType obj_Richiosta;
+            richiestaType obj_Richiesta;
 
             ptfType Livello1;
             saldoType SezioneAUM = new saldoType();
@@ -47,14 +47,14 @@ public partial class Galririx
             messaggio = new messaggioType();
             obj_HeaderOut = new headerMessaggioType();
             obj_Body = new bodyMessaggioType();
-            obj_Richiosta = new richiestaType();
-            obj_Body.Item = obj_Richiosta;
+            obj_Richiesta = new richiestaType();
+            obj_Body.Item = obj_Richiesta;
 
             messaggio.headerMessaggio = obj_HeaderOut;
             messaggio.bodyMessaggio = obj_Body;
 
             richiestaVaRPortafoglioType richiestaVaRPortafoglio = new richiestaVaRPortafoglioType();
-            obj_Richiosta.Item = richiestaVaRPortafoglio;
+            obj_Richiesta.Item = richiestaVaRPortafoglio;
 
             // CLIENTE, IP, ALPHA and HP must all be present in configuration. A missing key throws
             // on ToString, and a non-numeric ALPHA or HP throws in Convert.
@@ -65,8 +65,8 @@ public partial class Galririx
             richiestaVaRPortafoglio.hp = Convert.ToInt32(ConfigurationManager.AppSettings["HP"].ToString());
             richiestaVaRPortafoglio.hpSpecified = true;
 
-            string TipoProdNeedA = "";
-            string TipoProdNeedB = "";
+            string needArea = "";
+            string needAreaDettaglio = "";
             string TipoProdotto = "";
             string _codiceAgente = "";
             string _codiceRete = "";
@@ -144,8 +144,8 @@ public partial class Galririx
                 foreach (DataRow dr in dtRichiesta.Rows)
                 {
 
-                    TipoProdNeedA = drNeed["NEEDAREA"].ToString().Trim().ToUpper();
-                    TipoProdNeedB = dr["NEEDAREA"].ToString().Trim().ToUpper();
+                    needArea = drNeed["NEEDAREA"].ToString().Trim().ToUpper();
+                    needAreaDettaglio = dr["NEEDAREA"].ToString().Trim().ToUpper();
 
                     // A non-empty synthesis product type overrides the raw type. The cast requires
                     // the column to hold strings.
@@ -155,13 +155,13 @@ public partial class Galririx
                         TipoProdotto = dr["TIPOPRODOTTOSINTESI"].ToString();
 
 
-                    if (TipoProdNeedA.Equals(TipoProdNeedB)) // confronto la colonna by normale
+                    if (needArea.Equals(needAreaDettaglio)) // confronto la colonna by normale
                     {
                         // Unit-linked rows do not use their own amounts. They are replaced by the
                         // balances returned by the position service, one saldo per returned row.
                         if (tipoProdottoASUL.Equals(TipoProdotto))
                         {
-                            string numeroCliente = dr["CONTRATTO"].ToString().Trim();
+                            string numeroContratto = dr["CONTRATTO"].ToString().Trim();
 
                             // When a household key is set, the client key is read from each row.
                             // Otherwise the table-level CHIAVECLIENTEPB is used.
@@ -181,15 +181,15 @@ public partial class Galririx
                             info.codiceRete = _codiceRete;
                             info.versioneDatabaseSIMPB = VersioneSimpb;
 
-                            GlobalPositionWS obj = new GlobalPositionWS();
+                            GlobalPositionWS wsUL = new GlobalPositionWS();
                             DataTable dtSaldoUL;
                             if (chiavenucleo != null)
                             {
-                                dtSaldoUL = obj.GetContrattoUnitLinkedSaldo(chiave, numeroCliente, info, chiaveClientePB.Value);
+                                dtSaldoUL = wsUL.GetContrattoUnitLinkedSaldo(chiave, numeroContratto, info, chiaveClientePB.Value);
                             }
                             else
                             {
-                                dtSaldoUL = obj.GetContrattoUnitLinkedSaldo(chiave, numeroCliente, info, chiaveclientepb);
+                                dtSaldoUL = wsUL.GetContrattoUnitLinkedSaldo(chiave, numeroContratto, info, chiaveclientepb);
                             }
 
 
@@ -363,14 +363,14 @@ public partial class Galririx
             messaggio = new messaggioType();
             headerMessaggioType obj_HeaderOut = new headerMessaggioType();
             bodyMessaggioType obj_Body = new bodyMessaggioType();
-            richiestaType obj_Richiosta = new richiestaType();
-            obj_Body.Item = obj_Richiosta;
+            richiestaType obj_Richiesta = new richiestaType();
+            obj_Body.Item = obj_Richiesta;
 
             messaggio.headerMessaggio = obj_HeaderOut;
             messaggio.bodyMessaggio = obj_Body;
 
             richiestaVaRPortafoglioType richiestaVaRPortafoglio = new richiestaVaRPortafoglioType();
-            obj_Richiosta.Item = richiestaVaRPortafoglio;
+            obj_Richiesta.Item = richiestaVaRPortafoglio;
 
 
             #region distinct choss-segment
@@ -538,22 +538,21 @@ public partial class Galririx
             messaggio = new messaggioType();
             headerMessaggioType obj_HeaderOut = new headerMessaggioType();
             bodyMessaggioType obj_Body = new bodyMessaggioType();
-            richiestaType obj_Richiosta = new richiestaType();
-            obj_Body.Item = obj_Richiosta;
+            richiestaType obj_Richiesta = new richiestaType();
+            obj_Body.Item = obj_Richiesta;
 
             messaggio.headerMessaggio = obj_HeaderOut;
             messaggio.bodyMessaggio = obj_Body;
 
             richiestaVaRPortafoglioType richiestaVaRPortafoglio = new richiestaVaRPortafoglioType();
-            obj_Richiosta.Item = richiestaVaRPortafoglio;
+            obj_Richiesta.Item = richiestaVaRPortafoglio;
 
             // Estraggo le needArea presenti
             DataView view = (dtRichiesta).DefaultView;
-            bool trueVal = true;
 
             // The column is renamed so that both tables share one column name, which lets Merge
             // line up their rows.
-            tbNeedArea = view.ToTable(trueVal, "needArea");
+            tbNeedArea = view.ToTable(true, "needArea");
             tbNeedArea.Columns[0].ColumnName = "Intermediario";
 
 
@@ -561,9 +560,8 @@ public partial class Galririx
             if (dtCC != null)
             {
                 DataView viewF = (dtCC).DefaultView;
-                bool trueValF = true;
 
-                tbIntermediario = viewF.ToTable(trueValF, "IDIntermediario");
+                tbIntermediario = viewF.ToTable(true, "IDIntermediario");
                 tbIntermediario.Columns[0].ColumnName = "Intermediario";
             }
 
@@ -574,8 +572,8 @@ public partial class Galririx
             richiestaVaRPortafoglio.hp = Convert.ToInt32(ConfigurationManager.AppSettings["HP"].ToString());
             richiestaVaRPortafoglio.hpSpecified = true;
 
-            string TipoProdNeedA = "";
-            string TipoProdNeedB = "";
+            string intermediario = "";
+            string intermediarioDettaglio = "";
             string _codiceAgente = "";
             string _codiceRete = "";
             string _codiceFiscale = "";
@@ -602,8 +600,7 @@ public partial class Galririx
             tbNeedArea.Merge(tbIntermediario);
 
             DataView viewA = (tbNeedArea).DefaultView;
-            bool trueValA = true;
-            tbNeedArea = viewA.ToTable(trueValA, "Intermediario");
+            tbNeedArea = viewA.ToTable(true, "Intermediario");
 
             // The distinct names differ also by case and spaces; each institution is built once.
             HashSet<string> istitutiFatti = new HashSet<string>();
@@ -622,13 +619,13 @@ public partial class Galririx
                     {
                         foreach (DataRow drF in dtCC.Rows)
                         {
-                            TipoProdNeedA = drNeed["Intermediario"].ToString().Trim().ToUpper();
-                            TipoProdNeedB = drF[1].ToString().Trim().ToUpper();
+                            intermediario = drNeed["Intermediario"].ToString().Trim().ToUpper();
+                            intermediarioDettaglio = drF[1].ToString().Trim().ToUpper();
                             // dtCC is read by position: column 0 is a flag, column 1 is the
                             // intermediary and column 2 is the amount. Only rows with flag 0 are
                             // added. The single & evaluates int.Parse on every row, so a
                             // non-numeric flag throws even when the names do not match.
-                            if (TipoProdNeedA.Equals(TipoProdNeedB) & int.Parse(drF[0].ToString()) == 0)
+                            if (intermediario.Equals(intermediarioDettaglio) & int.Parse(drF[0].ToString()) == 0)
                             {
                                 #region sezione
                                 saldoType Sezione = new saldoType();
@@ -660,9 +657,9 @@ public partial class Galririx
 
                     foreach (DataRow dr in dtRichiesta.Rows)
                     {
-                        TipoProdNeedA = drNeed["Intermediario"].ToString().Trim().ToUpper();
-                        TipoProdNeedB = dr["NeedArea"].ToString().Trim().ToUpper();
-                        if (TipoProdNeedA.Equals(TipoProdNeedB))
+                        intermediario = drNeed["Intermediario"].ToString().Trim().ToUpper();
+                        intermediarioDettaglio = dr["NeedArea"].ToString().Trim().ToUpper();
+                        if (intermediario.Equals(intermediarioDettaglio))
                         {
                             #region sezione
                             saldoType Sezione = new saldoType();
