@@ -18,16 +18,15 @@ public partial class Galririx
     private static Dictionary<string, List<AssetClass>> DettaglioAsset;
 
     /// <summary>
-    /// Decodes with code page 1252 despite the name, matching the encoding the serializer writes;
+    /// Decodes with code page 1252, matching the encoding the serializer writes;
     /// both directions must use the same code page or accented characters will not survive the
     /// round trip.
     /// </summary>
-    private static string UTF8ByteArrayToString(byte[] characters)
+    private static string Windows1252ByteArrayToString(byte[] characters)
     {
 
         Encoding encoding = Encoding.GetEncoding(1252);
-        string constructedString = encoding.GetString(characters);
-        return (constructedString);
+        return encoding.GetString(characters);
     }
 
 
@@ -35,11 +34,10 @@ public partial class Galririx
     /// Encodes with code page 1252, so characters outside that code page cannot be represented in
     /// the bytes.
     /// </summary>
-    private static byte[] StringToUTF8ByteArray(string pXmlString)
+    private static byte[] StringToWindows1252ByteArray(string pXmlString)
     {
         Encoding encoding = Encoding.GetEncoding(1252);
-        byte[] byteArray = encoding.GetBytes(pXmlString);
-        return byteArray;
+        return encoding.GetBytes(pXmlString);
     }
 
 
@@ -54,7 +52,7 @@ public partial class Galririx
         // reply must agree with that code page.
         XmlSerializer xSer = new XmlSerializer(typeof(messaggioType));
 
-        MemoryStream memoryStream = new MemoryStream(StringToUTF8ByteArray(msgString));
+        MemoryStream memoryStream = new MemoryStream(StringToWindows1252ByteArray(msgString));
         XmlTextWriter xmlTextWriter = new XmlTextWriter(memoryStream,
         Encoding.GetEncoding(1252));
 
@@ -73,7 +71,6 @@ public partial class Galririx
     /// </summary>
     public static string SerializeMessage(messaggioType pObject)
     {
-        string XmlizedString = null;
         MemoryStream memoryStream = new MemoryStream();
         XmlSerializer xs = new XmlSerializer(typeof(messaggioType));
         // The writer declares windows-1252 in the XML header; the XML-RPC client below sends with
@@ -86,9 +83,7 @@ public partial class Galririx
         memoryStream = (MemoryStream)xmlTextWriter.BaseStream;
         // The bytes are turned back into text with the same code page the writer used, so the
         // string matches its own declaration.
-        XmlizedString = UTF8ByteArrayToString(memoryStream.ToArray());
-
-        return XmlizedString;
+        return Windows1252ByteArrayToString(memoryStream.ToArray());
     }
 
     /// <summary>
@@ -176,7 +171,7 @@ public partial class Galririx
             }
             // The request is serialized only after the switch, so every branch must leave
             // oMessaggio non-null.
-            string x = CalveBex.Galririx.SerializeMessage(oMessaggio);
+            string richiestaStringa = CalveBex.Galririx.SerializeMessage(oMessaggio);
 
             // Create an XML-RPC client using the dynamic proxy
             IGalririx client = XmlRpcProxyGen.Create<IGalririx>();
@@ -205,14 +200,12 @@ public partial class Galririx
                 client.Proxy = webProxy;
             }
 
-            Encoding encodedString = Encoding.GetEncoding(1252);
-           
             // Must match the 1252 encoding used by SerializeMessage, or the declared and actual
             // encodings of the request will differ.
-            client.XmlEncoding = encodedString;
+            client.XmlEncoding = Encoding.GetEncoding(1252);
             // TrimStart and TrimEnd with an empty array strip leading and trailing whitespace, so
             // nothing comes before the XML declaration.
-            string replyString = client.AnalizzaRichiesta(x.TrimStart(new char[0]).TrimEnd(new char[0]));
+            string replyString = client.AnalizzaRichiesta(richiestaStringa.TrimStart(new char[0]).TrimEnd(new char[0]));
 
             messaggioRisposta = CalveBex.Galririx.DeserializeMessage(replyString);
             // Runs on every parsed reply before it is returned, so callers always get the adjusted
@@ -323,12 +316,12 @@ public partial class Galririx
                         // from the position service, one call per matching row.
                         if (tipoProdottoASUl.Equals(tipoProdotto))
                         {
-                            ixbetia.nac.globalposition.ChiaveCliente oChiaveClinete = new ixbetia.nac.globalposition.ChiaveCliente();
-                            oChiaveClinete.codiceAgente = codiceAgente;
-                            oChiaveClinete.codicefiscale = codiceFiscale;
-                            oChiaveClinete.codiceRete = codiceRete;
+                            ixbetia.nac.globalposition.ChiaveCliente oChiaveCliente = new ixbetia.nac.globalposition.ChiaveCliente();
+                            oChiaveCliente.codiceAgente = codiceAgente;
+                            oChiaveCliente.codicefiscale = codiceFiscale;
+                            oChiaveCliente.codiceRete = codiceRete;
                             // Marked as a potential client on every lookup.
-                            oChiaveClinete.potenzialeClienteNAC = true;
+                            oChiaveCliente.potenzialeClienteNAC = true;
 
                             ixbetia.nac.globalposition.InfoClient oInfoClient = new ixbetia.nac.globalposition.InfoClient();
                             oInfoClient.codiceApplicazione = codiceApplicazione;
@@ -339,7 +332,7 @@ public partial class Galririx
                             GlobalPositionWS wsUL = new GlobalPositionWS();
                             // Each returned row becomes one balance; an empty table adds nothing
                             // for this contract.
-                            DataTable oDataTable = wsUL.GetContrattoUnitLinkedSaldo(oChiaveClinete, numeroContratto, oInfoClient, chiaveclientepb);
+                            DataTable oDataTable = wsUL.GetContrattoUnitLinkedSaldo(oChiaveCliente, numeroContratto, oInfoClient, chiaveclientepb);
 
                             foreach (DataRow row in oDataTable.Rows)
                             {
@@ -546,11 +539,11 @@ public partial class Galririx
                         // must already match the normalised config value exactly.
                         if (tipoProdottoASUl.Equals(tipoProdottoSintesi))
                         {
-                            ixbetia.nac.globalposition.ChiaveCliente oChiaveClinete = new ixbetia.nac.globalposition.ChiaveCliente();
-                            oChiaveClinete.codiceAgente = codiceAgente;
-                            oChiaveClinete.codicefiscale = codiceFiscale;
-                            oChiaveClinete.codiceRete = codiceRete;
-                            oChiaveClinete.potenzialeClienteNAC = true;
+                            ixbetia.nac.globalposition.ChiaveCliente oChiaveCliente = new ixbetia.nac.globalposition.ChiaveCliente();
+                            oChiaveCliente.codiceAgente = codiceAgente;
+                            oChiaveCliente.codicefiscale = codiceFiscale;
+                            oChiaveCliente.codiceRete = codiceRete;
+                            oChiaveCliente.potenzialeClienteNAC = true;
 
                             ixbetia.nac.globalposition.InfoClient oInfoClient = new ixbetia.nac.globalposition.InfoClient();
                             oInfoClient.codiceApplicazione = codiceApplicazione;
@@ -559,7 +552,7 @@ public partial class Galririx
                             string numeroContratto = dr["CONTRATTO"].ToString().Trim();
 
                             GlobalPositionWS wsUL = new GlobalPositionWS();
-                            DataTable oDataTable = wsUL.GetContrattoUnitLinkedSaldo(oChiaveClinete, numeroContratto, oInfoClient, chiaveclientepb);
+                            DataTable oDataTable = wsUL.GetContrattoUnitLinkedSaldo(oChiaveCliente, numeroContratto, oInfoClient, chiaveclientepb);
 
                             foreach (DataRow row in oDataTable.Rows)
                             {
