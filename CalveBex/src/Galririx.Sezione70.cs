@@ -58,7 +58,7 @@ public partial class Galririx
             Progetti = dtRichiesta.DefaultView.ToTable(true, columnsPrj);
 
             header.cliente = ConfigurationManager.AppSettings["CLIENTE"].ToString();
-            header.ip = ConfigurationManager.AppSettings["IP"].ToString().ToString();
+            header.ip = ConfigurationManager.AppSettings["IP"].ToString();
 
             richiestaVar.alpha = Convert.ToDouble(ConfigurationManager.AppSettings["ALPHA"].ToString());
             richiestaVar.alphaSpecified = true;
@@ -283,10 +283,10 @@ public partial class Galririx
                                                         // rounds to 0.12, not 0.13. Unlike the non-INV
                                                         // branch, this branch does not redistribute the
                                                         // proposed value.
-                                                        impInizialeContrattoSDelta = Convert.ToDouble(Convert.ToDouble(impInizialeContratto * rapporto));
+                                                        impInizialeContrattoSDelta = impInizialeContratto * rapporto;
                                                         impInizialeContrattoSDelta = Math.Round(impInizialeContrattoSDelta, 2, MidpointRounding.ToEven);
-                                                        saldo.valore = Convert.ToDouble(impInizialeContrattoSDelta);
-                                                        saldo.valoreCtv = Convert.ToDouble(impInizialeContrattoSDelta);
+                                                        saldo.valore = impInizialeContrattoSDelta;
+                                                        saldo.valoreCtv = impInizialeContrattoSDelta;
                                                     }
                                                     saldo.valoreCtvSpecified = true;
                                                     ProdottiKeyType saldoKey = new ProdottiKeyType();
@@ -565,11 +565,11 @@ public partial class Galririx
                                         // Compute returns DBNull when the table has no rows or
                                         // every CONTROVALORE is null, so somma stays 0 and the
                                         // even split below is used.
-                                        object o = dtSaldo.Compute("Sum(CONTROVALORE)", "");
-                                        if (o != null && o != DBNull.Value)
-                                            somma = Convert.ToDouble(o);
+                                        object sumObject = dtSaldo.Compute("Sum(CONTROVALORE)", "");
+                                        if (sumObject != null && sumObject != DBNull.Value)
+                                            somma = Convert.ToDouble(sumObject);
                                         // somma attuale = 0 => parziale sottoprodotto pari a zero, lo eseguo ugulamente
-                                        double controvalore_da_distribuire = 0;
+                                        double ripartizione = 0;
                                         // The proposed value is spread over the sub-products in
                                         // proportion to their current value. Example: vpNonAde
                                         // 1000 with CONTROVALORE 200 and 300 gives somma 500 and a
@@ -577,16 +577,16 @@ public partial class Galririx
                                         // is 0 the value is split evenly, so 1000 over 4 rows
                                         // gives 250 each.
                                         if (somma == 0)
-                                            controvalore_da_distribuire = vpNonAde / dtSaldo.Rows.Count;
+                                            ripartizione = vpNonAde / dtSaldo.Rows.Count;
                                         else
-                                            controvalore_da_distribuire = vpNonAde / somma;
+                                            ripartizione = vpNonAde / somma;
                                         foreach (DataRow rowSaldo in dtSaldo.Rows)
                                         {
                                             saldoType saldo = new saldoType();
                                             if (somma == 0)
                                             {
-                                                saldo.valore = controvalore_da_distribuire;
-                                                saldo.valoreCtv = controvalore_da_distribuire;
+                                                saldo.valore = ripartizione;
+                                                saldo.valoreCtv = ripartizione;
                                             }
                                             else
                                             {
@@ -595,7 +595,7 @@ public partial class Galririx
                                                 if (rowSaldo["CONTROVALORE"] != DBNull.Value)
                                                 {
                                                     double controvalore = Convert.ToDouble(rowSaldo["CONTROVALORE"].ToString());
-                                                    double controvaloreDaDistribuire = (controvalore * controvalore_da_distribuire);
+                                                    double controvaloreDaDistribuire = (controvalore * ripartizione);
                                                     saldo.valore = controvaloreDaDistribuire;
                                                     saldo.valoreCtv = controvaloreDaDistribuire;
                                                 }
