@@ -335,30 +335,26 @@ public partial class Galririx
     public static DataTable GetContrattoSintesiPerCliente(ChiaveCliente chiave, InfoClient info, int chiaveclientepb)
     {
         GlobalPositionWS gp = new GlobalPositionWS();
-        DataTable dt = gp.GetContrattoSintesiPerCliente(chiave, info, chiaveclientepb);
-        return dt;
+        return gp.GetContrattoSintesiPerCliente(chiave, info, chiaveclientepb);
     }
 
 
     public static DataTable GetContrattoContoCorrenteSaldo(ChiaveCliente chiave, String conto, InfoClient info)
     {
         GlobalPositionWS gp = new GlobalPositionWS();
-        DataTable dt = gp.GetContrattoContoCorrenteSaldo(chiave, conto, info);
-        return dt;
+        return gp.GetContrattoContoCorrenteSaldo(chiave, conto, info);
     }
 
     public static DataTable GetContrattoSintesiPerClienteCaricamentoAsul(ChiaveCliente chiave, InfoClient info, int chiaveclientepb)
     {
         GlobalPositionWS gp = new GlobalPositionWS();
-        DataTable dt = gp.GetContrattoSintesiPerClienteCaricamentoAsul(chiave, info, chiaveclientepb);
-        return dt;
+        return gp.GetContrattoSintesiPerClienteCaricamentoAsul(chiave, info, chiaveclientepb);
     }
 
     public static DataTable GetContrattoUnitLinkedSaldo(ChiaveCliente chiave, String codiceContratto, InfoClient info, int chiaveclientepb)
     {
         GlobalPositionWS gp = new GlobalPositionWS();
-        DataTable dt = gp.GetContrattoUnitLinkedSaldo(chiave, codiceContratto, info, chiaveclientepb);
-        return dt;
+        return gp.GetContrattoUnitLinkedSaldo(chiave, codiceContratto, info, chiaveclientepb);
     }
 
     public static List<String> GetIntestatari(ChiaveCliente chiave, String codiceContratto, InfoClient info, int chiaveclientepb)
@@ -506,9 +502,7 @@ public partial class Galririx
             sb.Append(" OR pctKey is null ");
         sb.Append(")  ");
 
-        DataRow[] rw = dtContrattoSintesiPerCliente.Select(sb.ToString());
-
-        return rw;
+        return dtContrattoSintesiPerCliente.Select(sb.ToString());
     }
 
     /// <summary>
@@ -541,16 +535,16 @@ public partial class Galririx
     /// type, the balances come from the unit-linked detail of the contract, fetched remotely.
     /// Otherwise a single balance is built from the row itself.
     /// </summary>
-    private static void CreaAggregatoSezione21(ptfType ptf, String rwAsulString, String tipoProdottoAsul, DataRowView rw, int chiaveclientepb)
+    private static void CreaAggregatoSezione21(ptfType ptf, String tipoProdotto, String tipoProdottoAsul, DataRowView rw, int chiaveclientepb)
     {
         Aggregato aggregato;
         ptfType ptfProdotto;
         saldoType saldo;
         ProdottiKeyType pkt;
-        Aggregato aggregatoAsul;
-        ptfType ptfProdottoASul;
+        Aggregato aggregatoRiga;
+        ptfType ptfProdottoRiga;
 
-        if (rwAsulString.Equals(tipoProdottoAsul))
+        if (tipoProdotto.Equals(tipoProdottoAsul))
         {
             aggregato = new Aggregato();
             ptfProdotto = new ptfType();
@@ -607,9 +601,9 @@ public partial class Galririx
         }
         else
         {
-            aggregatoAsul = new Aggregato();
-            ptfProdottoASul = new ptfType();
-            ptfProdottoASul.descrizione = rw["CHIAVEPOSIZIONE"] == DBNull.Value ? "0" : rw["CHIAVEPOSIZIONE"].ToString();
+            aggregatoRiga = new Aggregato();
+            ptfProdottoRiga = new ptfType();
+            ptfProdottoRiga.descrizione = rw["CHIAVEPOSIZIONE"] == DBNull.Value ? "0" : rw["CHIAVEPOSIZIONE"].ToString();
             saldo = new saldoType();
             if (rw["VALORESINTESI"] == DBNull.Value || (double)rw["VALORESINTESI"] == 0)
             {
@@ -640,12 +634,12 @@ public partial class Galririx
                 pkt.codiceMaf = "";
 
             saldo.chiave = pkt;
-            ptfProdottoASul.AddSaldo(saldo);
-            ptfProdottoASul.AddChildSaldoToAggregate();
-            aggregatoAsul.Add(ptfProdottoASul);
-            aggregatoAsul.AddCollectionAggregateToAggregate();
-            ptfProdottoASul.AddChildToAggregate();
-            ptf.AddAggregato(ptfProdottoASul);
+            ptfProdottoRiga.AddSaldo(saldo);
+            ptfProdottoRiga.AddChildSaldoToAggregate();
+            aggregatoRiga.Add(ptfProdottoRiga);
+            aggregatoRiga.AddCollectionAggregateToAggregate();
+            ptfProdottoRiga.AddChildToAggregate();
+            ptf.AddAggregato(ptfProdottoRiga);
             ptf.AddChildToAggregate();
         }
     }
