@@ -30,26 +30,26 @@ public partial class Galririx
         // them. Positions not matched on a later call keep the values from the earlier call.
         if (!dt.Columns.Contains("TIPOPRODOTTOSINTESI"))
         {
-            DataColumn microColumn = new DataColumn("TIPOPRODOTTOSINTESI", System.Type.GetType("System.String")); 
-            dt.Columns.Add(microColumn);
+            DataColumn colonnaSintesi = new DataColumn("TIPOPRODOTTOSINTESI", System.Type.GetType("System.String")); 
+            dt.Columns.Add(colonnaSintesi);
 
-            microColumn = new DataColumn("VALORESINTESI", System.Type.GetType("System.Double")); 
-            dt.Columns.Add(microColumn);
+            colonnaSintesi = new DataColumn("VALORESINTESI", System.Type.GetType("System.Double")); 
+            dt.Columns.Add(colonnaSintesi);
 
-            microColumn = new DataColumn("CTVSINTESI", System.Type.GetType("System.Double")); 
-            dt.Columns.Add(microColumn);
+            colonnaSintesi = new DataColumn("CTVSINTESI", System.Type.GetType("System.Double")); 
+            dt.Columns.Add(colonnaSintesi);
 
-            microColumn = new DataColumn("DATASOTTOSCRIZIONESINTESI", System.Type.GetType("System.String")); 
-            dt.Columns.Add(microColumn);
+            colonnaSintesi = new DataColumn("DATASOTTOSCRIZIONESINTESI", System.Type.GetType("System.String")); 
+            dt.Columns.Add(colonnaSintesi);
 
-            microColumn = new DataColumn("PERFORMANCEYTDSINTESI", System.Type.GetType("System.Double")); 
-            dt.Columns.Add(microColumn);
+            colonnaSintesi = new DataColumn("PERFORMANCEYTDSINTESI", System.Type.GetType("System.Double")); 
+            dt.Columns.Add(colonnaSintesi);
             
-            microColumn = new DataColumn("PERFORMANCEDSSINTESI", System.Type.GetType("System.Double")); 
-            dt.Columns.Add(microColumn);
+            colonnaSintesi = new DataColumn("PERFORMANCEDSSINTESI", System.Type.GetType("System.Double")); 
+            dt.Columns.Add(colonnaSintesi);
 
-            microColumn = new DataColumn("ISIN_ASU2", System.Type.GetType("System.String")); 
-            dt.Columns.Add(microColumn);
+            colonnaSintesi = new DataColumn("ISIN_ASU2", System.Type.GetType("System.String")); 
+            dt.Columns.Add(colonnaSintesi);
         }        
 
         StringBuilder strSelect = new StringBuilder();
@@ -198,7 +198,7 @@ public partial class Galririx
 
             string strCodFis = "";
             string strCodApplicazione = "";
-            int intPer = 0;
+            int intVersioneDBSimpb = 0;
 
             decimal decControValoreTotASUL = 0;
 
@@ -240,7 +240,7 @@ public partial class Galririx
             if (dtRichiesta.ExtendedProperties.Contains("CODICEAPPLICAZIONE")) strCodApplicazione = dtRichiesta.ExtendedProperties["CODICEAPPLICAZIONE"].ToString();
             // These extended properties are read and, in the case of VERSIONEDATABASESIMPB,
             // parsed, so a non-numeric value throws here.
-            if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB")) intPer = int.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
+            if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB")) intVersioneDBSimpb = int.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
 
             // ptf VARPORTAFOGLIO
             ptfType VarPtf = new ptfType();
@@ -465,7 +465,7 @@ public partial class Galririx
              
 						// Only aggregates that received at least one row ID are attached. An
 						// aggregate with no matching rows is dropped instead of being sent empty.
-						if(AggrProd.descrizione != "" && (object) AggrProd.descrizione != null)
+						if(AggrProd.descrizione != "" && AggrProd.descrizione != null)
 						{
 							// The balances are closed into the aggregate before it is added to the
 							// group. This is the same close-then-add order used for the group and
@@ -532,7 +532,7 @@ public partial class Galririx
 
             string strCodFis = "";
             string strCodApplicazione = "";
-            int intPer = 0;
+            int intVersioneDBSimpb = 0;
 
             bool blnProd_non_in_catalogo = false;
 
@@ -569,7 +569,7 @@ public partial class Galririx
             if (dtRichiesta.ExtendedProperties.Contains("CODICERETE")) strCodiceRete = dtRichiesta.ExtendedProperties["CODICERETE"].ToString();
             if (dtRichiesta.ExtendedProperties.Contains("CODICEFISCALE")) strCodFis = dtRichiesta.ExtendedProperties["CODICEFISCALE"].ToString();
             if (dtRichiesta.ExtendedProperties.Contains("CODICEAPPLICAZIONE")) strCodApplicazione = dtRichiesta.ExtendedProperties["CODICEAPPLICAZIONE"].ToString();
-            if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB")) intPer = int.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
+            if (dtRichiesta.ExtendedProperties.Contains("VERSIONEDATABASESIMPB")) intVersioneDBSimpb = int.Parse(dtRichiesta.ExtendedProperties["VERSIONEDATABASESIMPB"].ToString());
 
             // ptf VARPORTAFOGLIO
             VarPtf = new ptfType();
@@ -807,7 +807,7 @@ public partial class Galririx
 								}
              
 								// Aggregates that matched no rows are dropped.
-								if(aggrProd.descrizione != "" && (object) aggrProd.descrizione != null)
+								if(aggrProd.descrizione != "" && aggrProd.descrizione != null)
 								{
 									aggrProd.AddChildSaldoToAggregate();
 									Profilo.AddAggregato(aggrProd);
