@@ -97,9 +97,9 @@ public partial class Galririx
             // Rows with these two ISIN codes are excluded from the request entirely. Select
             // returns a detached array, so removing rows while looping over it does not disturb
             // the enumeration of dtRichiesta.Rows.
-            DataRow [] drrac = dtRichiesta.Select(" CODICEISIN  IN ('EURO00000009','EURO10000007')");
+            DataRow [] drEuro = dtRichiesta.Select(" CODICEISIN  IN ('EURO00000009','EURO10000007')");
 
-            foreach (DataRow dr in drrac)
+            foreach (DataRow dr in drEuro)
             {
                 dtRichiesta.Rows.Remove(dr);
             }
@@ -562,19 +562,18 @@ public partial class Galririx
 
            // Keys "AZ" and "OB" must both exist in the returned dictionary; a missing key throws
            // KeyNotFoundException, which is rewrapped by the catch.
-           Dictionary<string,List<AssetClass>> myList = initializeTabellaAsset();
+           Dictionary<string,List<AssetClass>> tabellaAsset = initializeTabellaAsset();
 
-           List<AssetClass> listAzionario = myList["AZ"];
-           List<AssetClass> listObbligazionario = myList["OB"];
+           List<AssetClass> listAzionario = tabellaAsset["AZ"];
+           List<AssetClass> listObbligazionario = tabellaAsset["OB"];
 
-           foreach (AssetClass value in listAzionario)
+           foreach (AssetClass asset in listAzionario)
            {
 
-               AssetClass _ass = value;
                objPtfSuisseInvest = new ptfType();
                // The node description joins ISIN and description with "|". Any "|" inside either
                // field becomes ambiguous on the receiving side.
-               objPtfSuisseInvest.descrizione = _ass.ISIN + "|" + _ass.Descrizione;
+               objPtfSuisseInvest.descrizione = asset.ISIN + "|" + asset.Descrizione;
 
                objSaldo = new saldoType();
 
@@ -587,10 +586,10 @@ public partial class Galririx
 
 
                objAsset = new ProdottiKeyType();
-               objAsset.codiceAdeguatezza = _ass.Adeguatezza;
+               objAsset.codiceAdeguatezza = asset.Adeguatezza;
                objAsset.codiceInterno = string.Empty;
-               objAsset.codiceIsin = _ass.ISIN;
-               objAsset.codiceMaf = _ass.MAF;
+               objAsset.codiceIsin = asset.ISIN;
+               objAsset.codiceMaf = asset.MAF;
                objAsset.codiceSottoprodotto = string.Empty;
 
                objSaldo.chiave = objAsset;
@@ -605,12 +604,11 @@ public partial class Galririx
 			// total only after both are aggregated.
 			objPtf.AddChildToAggregate();
 
-            foreach (AssetClass value in listObbligazionario)
+            foreach (AssetClass asset in listObbligazionario)
             {
 
-                AssetClass _ass = value;
                 objPtfSuisseInvest = new ptfType();
-                objPtfSuisseInvest.descrizione = _ass.ISIN + "|" + _ass.Descrizione;
+                objPtfSuisseInvest.descrizione = asset.ISIN + "|" + asset.Descrizione;
 
                 objSaldo = new saldoType();
 
@@ -621,10 +619,10 @@ public partial class Galririx
 
 
                 objAsset = new ProdottiKeyType();
-                objAsset.codiceAdeguatezza = _ass.Adeguatezza;
+                objAsset.codiceAdeguatezza = asset.Adeguatezza;
                 objAsset.codiceInterno = string.Empty;
-                objAsset.codiceIsin = _ass.ISIN;
-                objAsset.codiceMaf = _ass.MAF;
+                objAsset.codiceIsin = asset.ISIN;
+                objAsset.codiceMaf = asset.MAF;
                 objAsset.codiceSottoprodotto = string.Empty;
 
                 objSaldo.chiave = objAsset;
@@ -818,13 +816,13 @@ public partial class Galririx
             {
 
                 // ASSET values shorter than two characters make Substring throw.
-                string AssetClass1 = dr["ASSET"].ToString().Substring(0, 2);
-                string AssetClass2 = dr["ASSET"].ToString();
+                string codiceBlocco = dr["ASSET"].ToString().Substring(0, 2);
+                string codiceAsset = dr["ASSET"].ToString();
 
                 AssetClass Asset = findAssetClass(dr["ASSET"].ToString());
 
                 // blocco principale
-                if (AssetClass1 != blocco)
+                if (codiceBlocco != blocco)
                 {
                     // The previous block is closed and attached only when a block already exists,
                     // which skips the first row.
@@ -834,18 +832,18 @@ public partial class Galririx
                         objBlocco.AddAggregato(objPrimo);
                     }
                     objPrimo = new ptfType();
-                    objPrimo.descrizione = AssetClass1;
-                    blocco = AssetClass1;
+                    objPrimo.descrizione = codiceBlocco;
+                    blocco = codiceBlocco;
                 }
                 // Flexible classes are not valued from CONTROVALORE. Each product in dettPtf with
                 // the same Tipologia_Flessibili becomes a child node valued from its FLESSIBILI
                 // column. A flexible class with no matching detail rows yields an empty node.
-                if (AssetClass2 == "FLLR" || AssetClass2 == "FLMR" || AssetClass2 == "FLHR")
+                if (codiceAsset == "FLLR" || codiceAsset == "FLMR" || codiceAsset == "FLHR")
                 {
                     DataView dv = new DataView(dettPtf);
                     // The class code is quoted into the filter expression; only the three fixed
                     // codes reach this point.
-                    dv.RowFilter = "Tipologia_Flessibili='" + AssetClass2 + "'";
+                    dv.RowFilter = "Tipologia_Flessibili='" + codiceAsset + "'";
                     DataTable FlessibiliAggregati = dv.ToTable();
                     objProdotto = new ptfType();
                     objProdotto.descrizione = dr["ASSET"].ToString();
