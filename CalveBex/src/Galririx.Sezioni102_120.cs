@@ -97,8 +97,8 @@ public partial class Galririx
                 chiaveclientepb = int.Parse(dtRichiesta.ExtendedProperties["CHIAVECLIENTEPB"].ToString());
 
 
-            ptfType ptfType0 = new ptfType();
-            ptfType0.descrizione = "PRODOTTI";
+            ptfType ptfProdotti = new ptfType();
+            ptfProdotti.descrizione = "PRODOTTI";
 
             // Passing true to ToTable keeps only distinct intermediary values, so each
             // intermediary gets exactly one aggregate.
@@ -167,8 +167,8 @@ public partial class Galririx
 
                         GlobalPositionWS WsGlobalPosition = new GlobalPositionWS();
 
-                        DataTable dtt = WsGlobalPosition.GetContrattoUnitLinkedSaldo(chiave102, contratto, info102, chiaveclientepb);
-                        foreach (DataRow rigaUnitLinked in dtt.Rows)
+                        DataTable dtUnitLinked = WsGlobalPosition.GetContrattoUnitLinkedSaldo(chiave102, contratto, info102, chiaveclientepb);
+                        foreach (DataRow rigaUnitLinked in dtUnitLinked.Rows)
                         {
                             saldoAux102 = new saldoType();
                             // When CONTROVALORE is null, valore and valoreCtv stay at their
@@ -276,13 +276,13 @@ public partial class Galririx
                 // The children are copied into the serialised array only after they have all been
                 // added. Calling this earlier would send an incomplete list.
                 ptfAux102.AddChildToAggregate();
-                ptfType0.AddAggregato(ptfAux102);
+                ptfProdotti.AddAggregato(ptfAux102);
             }
 
             // This runs bottom-up: intermediaries first, then the root, then the request. Each
             // level's array must be built from children that are already complete.
-            ptfType0.AddChildToAggregate();
-            richiestaVarP102.Add(ptfType0);
+            ptfProdotti.AddChildToAggregate();
+            richiestaVarP102.Add(ptfProdotti);
             richiestaVarP102.AddChildToAggregate();
         }
         catch (Exception exc)
@@ -363,8 +363,8 @@ public partial class Galririx
             if (dtRichiesta.ExtendedProperties.Contains("CHIAVECLIENTEPB"))
                 chiaveclientepb = int.Parse(dtRichiesta.ExtendedProperties["CHIAVECLIENTEPB"].ToString());
 
-            ptfType ptfType0 = new ptfType();
-            ptfType0.descrizione = "PRODOTTI";
+            ptfType ptfProdotti = new ptfType();
+            ptfProdotti.descrizione = "PRODOTTI";
 
             DataTable interm = dtRichiesta.DefaultView.ToTable(true, new string[] { "intermediario" });
             foreach (DataRow drInterm in interm.Rows)
@@ -421,8 +421,8 @@ public partial class Galririx
 
                         GlobalPositionWS WsGlobalPosition = new GlobalPositionWS();
 
-                        DataTable dtt = WsGlobalPosition.GetContrattoUnitLinkedSaldo(chiave120, contratto, info120, chiaveclientepb);
-                        foreach (DataRow rigaUnitLinked in dtt.Rows)
+                        DataTable dtUnitLinked = WsGlobalPosition.GetContrattoUnitLinkedSaldo(chiave120, contratto, info120, chiaveclientepb);
+                        foreach (DataRow rigaUnitLinked in dtUnitLinked.Rows)
                         {
                             saldoAux120 = new saldoType();
                             if (rigaUnitLinked["CONTROVALORE"] != System.DBNull.Value)
@@ -518,11 +518,11 @@ public partial class Galririx
                 }
 
                 ptfAux120.AddChildToAggregate();
-                ptfType0.AddAggregato(ptfAux120);
+                ptfProdotti.AddAggregato(ptfAux120);
             }
 
-            ptfType0.AddChildToAggregate();
-            richiestaVarP120.Add(ptfType0);
+            ptfProdotti.AddChildToAggregate();
+            richiestaVarP120.Add(ptfProdotti);
             richiestaVarP120.AddChildToAggregate();
         }
         catch (Exception exc)
@@ -542,8 +542,7 @@ public partial class Galririx
     {
         if (MessageObj != null)
         {
-            messaggioType messaggio = MessageObj;
-            rispostaType risposta = (rispostaType)messaggio.bodyMessaggio.Item;
+            rispostaType risposta = (rispostaType)MessageObj.bodyMessaggio.Item;
 
             if (risposta.Item is rispostaVaRPortafoglioType)
             {
@@ -630,8 +629,8 @@ public partial class Galririx
     {
         Double investiAux, disinvestiAux;
 
-        CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione[] dtAux = new CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione[1];
-        CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione dtOperazione = new CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione();
+        CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione[] dettaglioOperazioni = new CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione[1];
+        CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione dettaglioOperazione = new CalveBex.ixbetia.nac.posizionecliente.DettaglioOperazione();
 
 
         investiAux = 0;
@@ -648,22 +647,22 @@ public partial class Galririx
         // When both are positive, the larger one gives the direction, so the flag follows the
         // net amount.
         if (investiAux > 0)
-            dtOperazione.aggiuntivoLiquidazione = true;
+            dettaglioOperazione.aggiuntivoLiquidazione = true;
 
         if (disinvestiAux > investiAux)
-            dtOperazione.aggiuntivoLiquidazione = false;
+            dettaglioOperazione.aggiuntivoLiquidazione = false;
 
-        dtOperazione.codicesottoProdotto = string.Empty;
+        dettaglioOperazione.codicesottoProdotto = string.Empty;
         // Only the size of the net amount is sent, and its direction is carried by the flag. For
         // example, investi 1000 and disinvesti 300 give an amount of 700 with the flag true. When
         // both are zero, the amount is 0 and the flag keeps its default.
-        dtOperazione.importo = Math.Abs(investiAux - disinvestiAux);
-        dtOperazione.isinFittizio = string.Empty;
+        dettaglioOperazione.importo = Math.Abs(investiAux - disinvestiAux);
+        dettaglioOperazione.isinFittizio = string.Empty;
 
-        dtAux[0] = dtOperazione;
+        dettaglioOperazioni[0] = dettaglioOperazione;
 
         PosizioneClienteWS wsPosizioneCliente = new PosizioneClienteWS();
-        return wsPosizioneCliente.GetDettaglioAssicurativi(chiave, codiceContratto, codiceInterno, dtAux, info, chiaveclientepb);
+        return wsPosizioneCliente.GetDettaglioAssicurativi(chiave, codiceContratto, codiceInterno, dettaglioOperazioni, info, chiaveclientepb);
     }
 }
 
