@@ -81,16 +81,16 @@ namespace CalveBex
                 // aggiungo la colonna del contratto sintesi se ho dei dati
                 AggiungiColonnaTipoProdottoContrattoSintesi(ref dtRichiesta, dtContrattiSintesiPerCliente);
 
-                ptfType ptfType = new ptfType();
-                ptfType.descrizione = "TOTALE";
+                ptfType ptfTotale = new ptfType();
+                ptfTotale.descrizione = "TOTALE";
 
-                ptfType ptfType2;
-                double deltaPortafoglioValoreElementoCaricato = 0;
+                ptfType ptfOrdine;
+                double valoreElementoCaricato = 0;
                 string codicecontratto = "";
                 bool isforzatura = false;
                 DataRow[] datarowsintesi;
                 bool isnuovocontratto;
-                double ctvprop, controvalore_proposta, controvalore_attuale, rapporto, investinominale, disinvestinominale, investi, disinvesti,valoresintesi, ctvsintesi, apportiodisinvestimenti;
+                double controvalore_proposta, controvalore_attuale, rapporto, investinominale, disinvestinominale, investi, disinvesti,valoresintesi, ctvsintesi, apportiodisinvestimenti;
                 bool flag_salvataggio_manuale;
                 string codiceinternojoin;
 
@@ -118,11 +118,11 @@ namespace CalveBex
                         else
                             tipoProdotto = drorder["TIPOPRODOTTOSINTESI"].ToString();
 
-                        ptfType2 = new ptfType();
-                        ptfType2.descrizione = drorder["ID"].ToString();
+                        ptfOrdine = new ptfType();
+                        ptfOrdine.descrizione = drorder["ID"].ToString();
 
                         // controvalore investimento
-                        ctvprop = Convert.ToDouble(drorder["controvalore_proposta"]);
+                        controvalore_proposta = Convert.ToDouble(drorder["controvalore_proposta"]);
                         // controvalore attuali
                         controvalore_attuale = Convert.ToDouble(drorder["controvalore_attuale"]); ;
                         rapporto = Convert.ToDouble(drorder["rapporto"]);
@@ -151,7 +151,6 @@ namespace CalveBex
                         else
                             apportiodisinvestimenti = 0;
 
-                        controvalore_proposta = ctvprop;
                         totalctv = 0;
                         flag_salvataggio_manuale = false;
                         if (drorder["flag_salvataggio_manuale"] != System.DBNull.Value)
@@ -221,7 +220,7 @@ namespace CalveBex
                                         else
                                             chiaveProdotto.codiceSottoprodotto = "";
                                         saldo.chiave = chiaveProdotto;
-                                        ptfType2.AddSaldo(saldo);
+                                        ptfOrdine.AddSaldo(saldo);
                                     }
                                 }
                                 else
@@ -287,8 +286,8 @@ namespace CalveBex
                                             // value of 0 while still being added as a balance.
                                             if (dr2["CONTROVALORE"] != System.DBNull.Value)
                                             {
-                                                deltaPortafoglioValoreElementoCaricato = Convert.ToDouble(dr2["CONTROVALORE"].ToString());
-                                                val = deltaPortafoglioValoreElementoCaricato * ripartizione;
+                                                valoreElementoCaricato = Convert.ToDouble(dr2["CONTROVALORE"].ToString());
+                                                val = valoreElementoCaricato * ripartizione;
                                                 saldo.valore = val;
                                                 saldo.valoreCtv = val;
                                             }
@@ -305,7 +304,7 @@ namespace CalveBex
                                         else
                                             chiaveProdotto.codiceSottoprodotto = "";
                                         saldo.chiave = chiaveProdotto;
-                                        ptfType2.AddSaldo(saldo);
+                                        ptfOrdine.AddSaldo(saldo);
 
                                     }
 
@@ -391,7 +390,7 @@ namespace CalveBex
 
                                 }
                                 saldo.chiave = chiaveProdotto;
-                                ptfType2.AddSaldo(saldo);
+                                ptfOrdine.AddSaldo(saldo);
 
 
 
@@ -434,18 +433,18 @@ namespace CalveBex
                             else
                                 chiaveProdotto.codiceInterno = "";
                             saldo.chiave = chiaveProdotto;
-                            ptfType2.AddSaldo(saldo);
+                            ptfOrdine.AddSaldo(saldo);
                         }
 
                         // Child balances are rolled up before the child is added to the total, and
                         // the total is rolled up only after every row is added. This order is kept
                         // at every level.
-                        ptfType2.AddChildSaldoToAggregate();
-                        ptfType.AddAggregato(ptfType2);
+                        ptfOrdine.AddChildSaldoToAggregate();
+                        ptfTotale.AddAggregato(ptfOrdine);
                     }
                 }
-                ptfType.AddChildToAggregate();
-                richiestaVaRNAC.Add(ptfType);
+                ptfTotale.AddChildToAggregate();
+                richiestaVaRNAC.Add(ptfTotale);
 
                 richiestaVaRNAC.AddChildToAggregate();
 
@@ -553,7 +552,6 @@ namespace CalveBex
                 classi = LoadTabellaRischioCreditoEmit();
             foreach (ptfType ptf in ptfList)
             {
-                statType stat = ptf.stat;
                 if (ptf.stat.copertura == 0.0f) //non calcolo
                 {
                     if (!classif.ContainsKey(-1))
@@ -634,7 +632,6 @@ namespace CalveBex
                 classi = LoadTabellaRischioCreditoEmit();
             foreach (ptfType ptf in ptfList)
             {
-                statType stat = ptf.stat;
                 if (ptf.stat.copertura == 0.0f) //non calcolo
                 {
                     if (!classif.ContainsKey(-1))
