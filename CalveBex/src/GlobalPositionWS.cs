@@ -14,17 +14,17 @@ namespace CalveBex {
             GestioneCliente.ImpostaCodiceFiscaleMandato(chiaveclientepb, ref chiave);
 
             string nomeFunctionWS = "GlobalPositionWS_GetContrattoUnitLinkedSaldo" + codiceContratto;
-            System.Web.HttpContext cwp = System.Web.HttpContext.Current;
+            System.Web.HttpContext sessionContext = System.Web.HttpContext.Current;
             System.Data.DataTable result = null;
-            if ((cwp != null) && (cwp.Session != null))
-                result = (System.Data.DataTable)cwp.Session[nomeFunctionWS];
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                result = (System.Data.DataTable)sessionContext.Session[nomeFunctionWS];
 
             if (result != null)
                 return result;
 
 
 
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -39,7 +39,7 @@ namespace CalveBex {
 
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -94,8 +94,8 @@ namespace CalveBex {
             {
                 throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoUnitLinkedSaldo", ex.InnerException ?? ex);
             }
-            if ((cwp != null) && (cwp.Session != null))
-                cwp.Session[nomeFunctionWS] = result;
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                sessionContext.Session[nomeFunctionWS] = result;
             return result;
         }
 
@@ -105,15 +105,15 @@ namespace CalveBex {
             GestioneCliente.ImpostaCodiceFiscaleMandato(chiaveclientepb, ref chiave);
 
             string nomeFunctionWS = "GlobalPositionWS_GetContrattoSintesiPerCliente";
-            System.Web.HttpContext cwp = System.Web.HttpContext.Current;
+            System.Web.HttpContext sessionContext = System.Web.HttpContext.Current;
             System.Data.DataTable result = null;
-            if ((cwp != null) && (cwp.Session != null))
-                result = (System.Data.DataTable)cwp.Session[nomeFunctionWS];
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                result = (System.Data.DataTable)sessionContext.Session[nomeFunctionWS];
 
             if (result != null)
                 return result;
 
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -126,7 +126,7 @@ namespace CalveBex {
             {
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -247,8 +247,8 @@ namespace CalveBex {
             {
                 throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoSintesiPerCliente", ex.InnerException ?? ex);
             }
-            if ((cwp != null) && (cwp.Session != null))
-                cwp.Session[nomeFunctionWS] = result;
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                sessionContext.Session[nomeFunctionWS] = result;
             return result;
         }
 
@@ -258,15 +258,15 @@ namespace CalveBex {
             GestioneCliente.ImpostaCodiceFiscaleMandato(chiaveclientepb, ref chiave);
 
             string nomeFunctionWS = "GlobalPositionWS_GetContrattoSintesiPerClienteCaricamentoAsul";
-            System.Web.HttpContext cwp = System.Web.HttpContext.Current;
+            System.Web.HttpContext sessionContext = System.Web.HttpContext.Current;
             System.Data.DataTable result = null;
-            if ((cwp != null) && (cwp.Session != null))
-                result = (System.Data.DataTable)cwp.Session[nomeFunctionWS];
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                result = (System.Data.DataTable)sessionContext.Session[nomeFunctionWS];
 
             if (result != null)
                 return result;
 
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -279,7 +279,7 @@ namespace CalveBex {
             {
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -381,8 +381,8 @@ namespace CalveBex {
             {
                 throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetContrattoSintesiPerCliente", ex.InnerException ?? ex);
             }
-            if ((cwp != null) && (cwp.Session != null))
-                cwp.Session[nomeFunctionWS] = result;
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                sessionContext.Session[nomeFunctionWS] = result;
             return result;
         }
 
@@ -390,7 +390,7 @@ namespace CalveBex {
         public System.Data.DataTable GetContrattoContoCorrenteSaldo(ixbetia.nac.globalposition.ChiaveCliente chiave, string conto, ixbetia.nac.globalposition.InfoClient infoCliente)
         {
 
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -404,7 +404,7 @@ namespace CalveBex {
             {
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -450,17 +450,17 @@ namespace CalveBex {
             GestioneCliente.ImpostaCodiceFiscaleMandato(chiaveclientepb, ref chiave);
 
             string nomeFunctionWS = "GlobalPositionWS_GetPartiteViaggiantiInv";
-            System.Web.HttpContext cwp = System.Web.HttpContext.Current;
+            System.Web.HttpContext sessionContext = System.Web.HttpContext.Current;
             System.Data.DataTable result = null;
-            if ((cwp != null) && (cwp.Session != null))
-                result = (System.Data.DataTable)cwp.Session[nomeFunctionWS];
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                result = (System.Data.DataTable)sessionContext.Session[nomeFunctionWS];
 
             if (result != null)
                 return result;
 
 
 
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -474,7 +474,7 @@ namespace CalveBex {
             {
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -524,8 +524,8 @@ namespace CalveBex {
                 throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggiantiInv", ex.InnerException ?? ex);
             }
 
-            if ((cwp != null) && (cwp.Session != null))
-                cwp.Session[nomeFunctionWS] = result;
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                sessionContext.Session[nomeFunctionWS] = result;
             return result;
         }
 
@@ -536,15 +536,15 @@ namespace CalveBex {
             GestioneCliente.ImpostaCodiceFiscaleMandato(chiaveclientepb, ref chiave);
 
             string nomeFunctionWS = "GlobalPositionWS_GetPartiteViaggiantiDisInv";
-            System.Web.HttpContext cwp = System.Web.HttpContext.Current;
+            System.Web.HttpContext sessionContext = System.Web.HttpContext.Current;
             System.Data.DataTable result = null;
-            if ((cwp != null) && (cwp.Session != null))
-                result = (System.Data.DataTable)cwp.Session[nomeFunctionWS];
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                result = (System.Data.DataTable)sessionContext.Session[nomeFunctionWS];
 
             if (result != null)
                 return result;
 
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -558,7 +558,7 @@ namespace CalveBex {
             {
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -608,8 +608,8 @@ namespace CalveBex {
             {
                 throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggiantiDisInv", ex.InnerException ?? ex);
             }
-            if ((cwp != null) && (cwp.Session != null))
-                cwp.Session[nomeFunctionWS] = result;
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                sessionContext.Session[nomeFunctionWS] = result;
             return result;
 
         }
@@ -620,17 +620,17 @@ namespace CalveBex {
             GestioneCliente.ImpostaCodiceFiscaleMandato(chiaveclientepb, ref chiave);
             
             string nomeFunctionWS = "GlobalPositionWS_GetPartiteViaggianti";
-            System.Web.HttpContext cwp = System.Web.HttpContext.Current;
+            System.Web.HttpContext sessionContext = System.Web.HttpContext.Current;
             System.Data.DataTable result = null;
-            if ((cwp != null) && (cwp.Session != null))
-                result = (System.Data.DataTable)cwp.Session[nomeFunctionWS];
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                result = (System.Data.DataTable)sessionContext.Session[nomeFunctionWS];
 
             if (result != null)
                 return result;
 
 
             result = new System.Data.DataTable("DTPARTITEVIAGGIANTI");
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -644,7 +644,7 @@ namespace CalveBex {
             {
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -703,8 +703,8 @@ namespace CalveBex {
             {
                 throw new Exception(ex.Message + "; Web Service: GlobalPosition; Web Method: GetPartiteViaggianti", ex.InnerException ?? ex);
             }
-            if ((cwp != null) && (cwp.Session != null))
-                cwp.Session[nomeFunctionWS] = result;
+            if ((sessionContext != null) && (sessionContext.Session != null))
+                sessionContext.Session[nomeFunctionWS] = result;
             return result;
         }
 
@@ -715,7 +715,7 @@ namespace CalveBex {
 
             System.Collections.Generic.List<string> result = new System.Collections.Generic.List<string>();
 
-            string nomeWSPerLog = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
+            string url = System.Configuration.ConfigurationManager.AppSettings["WSGLOBALPOSITION"].ToString();
             string nomeUtente = System.Configuration.ConfigurationManager.AppSettings["NOMEUTENTENAC"].ToString();
             string password = System.Configuration.ConfigurationManager.AppSettings["PASSWORDNAC"].ToString();
 
@@ -730,7 +730,7 @@ namespace CalveBex {
 
                 ixbetia.nac.globalposition.GlobalPosition ws = new ixbetia.nac.globalposition.GlobalPosition();
                 ws.PreAuthenticate = true;
-                ws.Url = nomeWSPerLog;
+                ws.Url = url;
                 System.Net.NetworkCredential authenticationCredentials = new System.Net.NetworkCredential(nomeUtente, password);
                 ws.Credentials = authenticationCredentials;
                 if (proxy.Trim() != "")
@@ -741,11 +741,11 @@ namespace CalveBex {
                 
                 if (intestazioneContratto.info.errors[0].codiceErrore == 0 || intestazioneContratto.info.errors[0].codiceErrore == 20)
                 {
-                    foreach (ixbetia.nac.globalposition.Intestatario str in intestazioneContratto.tuttiIntestatari)
+                    foreach (ixbetia.nac.globalposition.Intestatario intestatario in intestazioneContratto.tuttiIntestatari)
                     {
-                        if (!string.IsNullOrEmpty(str.posizione) && !string.IsNullOrEmpty(str.nomeCognome))
+                        if (!string.IsNullOrEmpty(intestatario.posizione) && !string.IsNullOrEmpty(intestatario.nomeCognome))
                         {
-                            result.Add(string.Format("{0}° {1}", Convert.ToInt32(str.posizione).ToString("D") , str.nomeCognome));
+                            result.Add(string.Format("{0}° {1}", Convert.ToInt32(intestatario.posizione).ToString("D") , intestatario.nomeCognome));
                         }
                     }
                 }
