@@ -246,7 +246,6 @@ public class ptfType : CalveBex.ElementoComposito
     public System.Collections.Generic.List<ptfType> FindAggregati(string descrizione)
     {
         System.Collections.Generic.List<ptfType> ris = new System.Collections.Generic.List<ptfType>();
-        ptfType p = null;
         if (aggregato == null)
             return ris;
 
@@ -255,8 +254,7 @@ public class ptfType : CalveBex.ElementoComposito
             if (pf != null)
                 if (pf.descrizione.ToUpper().Trim() == descrizione.ToUpper().Trim())
                 {
-                    p = pf;
-                    ris.Add(p);
+                    ris.Add(pf);
                 }
         }
         return ris;

@@ -100,10 +100,8 @@ public class PosizioneClienteWS
         }
         catch (Exception ex)
         {
-            Exception exInner = ex;
-
-            throw new Exception(exInner.Message
-                            + "; Web Service: PosizioneCliente; Web Method: GetDettaglioAssicurativi", exInner.InnerException ?? exInner);
+            throw new Exception(ex.Message
+                            + "; Web Service: PosizioneCliente; Web Method: GetDettaglioAssicurativi", ex.InnerException ?? ex);
         }
 
         if ((sessionContext != null) && (sessionContext.Session != null))
