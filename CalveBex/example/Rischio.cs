@@ -13,7 +13,7 @@ static class Rischio
     public static void Run()
     {
         // The web host keeps the issuer classes in its cache, read by the ...Emit calls.
-        HttpRuntime.Cache.Insert("RiskClassEmit", DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SQLServer, "REP_CLASSIRISCHIOCREDITOPEREMITTENTI", null));
+        HttpRuntime.Cache.Insert("RiskClassEmit", DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SqlServer, "REP_CLASSIRISCHIOCREDITOPEREMITTENTI", null));
 
         // The client's positions (client 1001 of REP_CLIENTE: its unit-linked contract's balances come
         // from the GlobalPosition service) and the contract summary the service gives for them.

@@ -1,6 +1,6 @@
 -- CalveBex (004), risk-engine requests: the asset table (REP_MacroAsset_Asset) and the credit-risk
 -- classes (REP_CLASSIRISCHIOCREDITO, REP_CLASSIRISCHIOCREDITOPEREMITTENTI) read by Galririx through
--- DBProvider.SQLServer. Loaded by stubs/start.
+-- DBProvider.SqlServer. Loaded by stubs/start.
 CREATE DATABASE IF NOT EXISTS dbo;
 USE dbo;
 

@@ -469,7 +469,7 @@ namespace CalveBex
         {
             Dictionary<string, List<AssetClass>> result = new Dictionary<string, List<AssetClass>>();
             List<AssetClass> assetClassList = new List<AssetClass>();
-            DataTable dt = DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SQLServer, "REP_MacroAsset_Asset", null);
+            DataTable dt = DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SqlServer, "REP_MacroAsset_Asset", null);
             DataTable distinctMacroAsset = dt.DefaultView.ToTable(true, new string[] { "Codice_MacroAsset" });
 
             foreach (DataRow dr in dt.Rows)
@@ -526,11 +526,11 @@ namespace CalveBex
         
         private static DataTable LoadTabellaRischioCreditoEmit()
         {
-            return DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SQLServer, "REP_CLASSIRISCHIOCREDITOPEREMITTENTI", null);
+            return DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SqlServer, "REP_CLASSIRISCHIOCREDITOPEREMITTENTI", null);
         }
         private static DataTable LoadTabellaRischioCredito()
         {
-            return DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SQLServer, "REP_CLASSIRISCHIOCREDITO", null);
+            return DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SqlServer, "REP_CLASSIRISCHIOCREDITO", null);
         }
 
      

@@ -17,6 +17,5 @@ public enum DBProvider
     SqlServerReportArchive,
     SqlServerConsulenzaUnica,
     Odbc,
-    Dwd,
-    SQLServer = SqlServer
+    Dwd
 }

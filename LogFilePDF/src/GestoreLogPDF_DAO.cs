@@ -43,7 +43,7 @@ namespace LogFilePDF
             //viene invocato il metodo che scrive sul database
             if (UtilityManager.getAppSetting("Periodico") != "1")
             {
-                DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SQLServer, "dbo.writeLogPDF", parametriSql);
+                DataAccess.ExecuteNonQueryStoredProcedure(DBProvider.SqlServer, "dbo.writeLogPDF", parametriSql);
             }
             else
             {
@@ -74,7 +74,7 @@ namespace LogFilePDF
 
             if (UtilityManager.getAppSetting("Periodico") != "1")
             {
-                return DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SQLServer, "dbo.readLogPDF", parametriSql);
+                return DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SqlServer, "dbo.readLogPDF", parametriSql);
             }
             else
             {

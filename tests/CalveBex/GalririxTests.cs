@@ -78,7 +78,7 @@ namespace BackEnd.Tests.CalveBex
 
         private static T InRichiestaWeb<T>(Func<T> chiamata)
         {
-            HttpRuntime.Cache.Insert("RiskClassEmit", DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SQLServer, "REP_CLASSIRISCHIOCREDITOPEREMITTENTI", null));
+            HttpRuntime.Cache.Insert("RiskClassEmit", DataAccess.ExecuteDataTableStoredProcedure(DBProvider.SqlServer, "REP_CLASSIRISCHIOCREDITOPEREMITTENTI", null));
             HttpContext.Current = new HttpContext(new HttpRequest("", "http://127.0.0.1/", ""), new HttpResponse(TextWriter.Null));
             try { return chiamata(); }
             finally { HttpContext.Current = null; }
